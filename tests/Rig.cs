@@ -1,0 +1,93 @@
+using System;
+using System.Collections.Concurrent;
+using System.Diagnostics;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using ADSDK.Device;
+using ReaderStandIn;
+using Valsanex;
+using Xunit;
+
+// The program's state (SystemPub, the settings file) is shared: one test at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Valsanex.Tests
+{
+    /// <summary>
+    /// Starts the reader stand-in in-process on a free loopback port, connects the program's link
+    /// to it, and hands the frames received to a page on the test's thread.
+    /// </summary>
+    public static class Rig
+    {
+        public static readonly ConcurrentQueue<ProtocolStruct> Frames = new ConcurrentQueue<ProtocolStruct>();
+        public static readonly StringWriter Log = new StringWriter();
+        private static StandIn current;
+
+        static Rig()
+        {
+            SystemPub.ADRcp.PacketReceived += f => Frames.Enqueue(f);
+        }
+
+        public static StandIn Connect(params string[] args)
+        {
+            current?.Stop();
+            SystemPub.ADSio.Close();
+            string[] all = new string[args.Length + 2];
+            args.CopyTo(all, 0);
+            all[args.Length] = "--port";
+            all[args.Length + 1] = "0";
+            current = StandIn.Create(all, TextWriter.Synchronized(Log));
+            int port = current.Start();
+            SystemPub.ADSio.OpenTcp("127.0.0.1", port);
+            while (Frames.TryDequeue(out _)) { }
+            return current;
+        }
+
+        /// <summary>Hands each frame to parse and lets the UI run, until done or the time is up.</summary>
+        public static bool Pump(Action<ProtocolStruct> parse, Func<bool> done, int timeout = 3000)
+        {
+            Stopwatch watch = Stopwatch.StartNew();
+            while (watch.ElapsedMilliseconds < timeout)
+            {
+                while (Frames.TryDequeue(out ProtocolStruct f))
+                    parse(f);
+                Application.DoEvents();
+                if (done())
+                    return true;
+                System.Threading.Thread.Sleep(10);
+            }
+            return done();
+        }
+
+        /// <summary>Pumps for a while, for requests that should get no answer.</summary>
+        public static void Settle(Action<ProtocolStruct> parse, int ms = 300)
+        {
+            Pump(parse, () => false, ms);
+        }
+
+        /// <summary>A private field or control of a page.</summary>
+        public static T Get<T>(object owner, string name)
+        {
+            for (Type t = owner.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (f != null)
+                    return (T)f.GetValue(owner);
+            }
+            throw new MissingFieldException(owner.GetType().Name, name);
+        }
+
+        /// <summary>Calls a private handler of a page, such as btnGet_Click.</summary>
+        public static object Call(object owner, string name, params object[] args)
+        {
+            MethodInfo m = owner.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+            return m.Invoke(owner, args);
+        }
+
+        public static void Click(object owner, string button)
+        {
+            Get<Button>(owner, button).PerformClick();
+        }
+    }
+}

@@ -1,0 +1,9 @@
+#!/bin/bash
+# Builds the program, the SDK replacement, the reader stand-in and the tests, then runs the tests
+# under Mono and Xvfb.
+set -e
+cd "$(dirname "$0")"
+dotnet build Valsanex.Tests.csproj -nologo -v q
+runner=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe
+export MONO_IOMAP=all
+xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" bin/Debug/net48/Valsanex.Tests.dll -noshadow "$@"
