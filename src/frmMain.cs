@@ -31,7 +31,9 @@ namespace Valsanex.Forms
             InitializeComponent();
             cmbKind.SelectedIndex = Convert.ToInt32(IniSettings.Get("ReaderKind", "0"));
             cmbLink.SelectedIndex = Array.IndexOf(links, IniSettings.Communication);
-            SystemPub.ADRcp.PacketReceived += frame => BeginInvoke(new Action(() => OnPacket(frame)));
+            Action<ProtocolStruct> received = frame => BeginInvoke(new Action(() => OnPacket(frame)));
+            SystemPub.ADRcp.PacketReceived += received;
+            Disposed += (s, e) => SystemPub.ADRcp.PacketReceived -= received;
             ChangeLanguage();
         }
 

@@ -85,6 +85,30 @@ namespace Valsanex.Tests
             return m.Invoke(owner, args);
         }
 
+        /// <summary>
+        /// Runs action while a timer closes every modal window it opens; returns their texts,
+        /// "caption: message" for a message box.
+        /// </summary>
+        public static System.Collections.Generic.List<string> Modal(Action action)
+        {
+            System.Collections.Generic.List<string> seen = new System.Collections.Generic.List<string>();
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in new System.Collections.ArrayList(Application.OpenForms))
+                    if (f.Modal)
+                    {
+                        FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                        seen.Add(f.Text + (text == null ? "" : ": " + text.GetValue(f)));
+                        f.Close();
+                    }
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Dispose(); }
+            return seen;
+        }
+
         public static void Click(object owner, string button)
         {
             Get<Button>(owner, button).PerformClick();

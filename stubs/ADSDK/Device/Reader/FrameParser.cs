@@ -10,6 +10,9 @@ namespace ADSDK.Device.Reader
     /// </summary>
     public class FrameParser
     {
+        /// <summary>No reply is longer: a longer length means the start byte was not a frame's.</summary>
+        private const int MaxPayload = 1024;
+
         private readonly List<byte> pending = new List<byte>();
 
         public static byte[] Build(int address, byte type, byte code, byte[] payload)
@@ -55,6 +58,11 @@ namespace ADSDK.Device.Reader
                 if (pending.Count < 9)
                     break;
                 int length = (pending[5] << 8) | pending[6];
+                if (length > MaxPayload)
+                {
+                    pending.RemoveAt(0);
+                    continue;
+                }
                 if (pending.Count < length + 9)
                     break;
                 if (pending[length + 7] != Sum(pending, length) || pending[length + 8] != 0x7E)
