@@ -11,7 +11,7 @@ namespace Valsanex
     using System.Drawing;
     using System.Text;
     using System.Windows.Forms;
-    using SystemPub;
+    using static SystemPub;
 
     public class ucAWriteCard : BaseControl
     {
