@@ -6,7 +6,7 @@ using System.Text;
 using ADSDK.Device;
 using ADSDK.Bases;
 using ADSDK.Bases.Controls;
-using SystemPub;
+using static Valsanex.SystemPub;
 
 
 namespace Valsanex
@@ -1464,14 +1464,15 @@ namespace Valsanex
         }
 
         /// <summary>
-        /// Returns the card number found in the EPC at intpoint, but only if it equals the expected
-        /// value, otherwise -1. It returns -1 without parsing when no check is pending. intpoint
-        /// comes from the last CheckCardPara call, so the position must not be changed between
-        /// writing and checking.
+        /// Returns the card number found in the EPC where WriteCard wrote it, but only if it equals
+        /// the expected value, otherwise -1. It returns -1 without parsing when no check is pending.
+        /// intAddr and intpoint come from the last CheckCardPara call, so the position must not be
+        /// changed between writing and checking.
         /// </summary>
         private long CheckCard(string strepc)
         {
             if (!blncheck) return -1;
+            int intpoint = (intAddr - 2) * 2 + this.intpoint;
             long Card = -1;
             byte[] byteepc = ConvertData.HexStringToByteArray(strepc);
             if (chkAddHex.Checked)
@@ -1485,8 +1486,8 @@ namespace Valsanex
                 if (IniSettings.WriteMode > 0)
                 {
                     // Wiegand34 reads 4 bytes big-endian. For example, bytes 00 01 E2 40 give
-                    // 123456. Wiegand26 reads 3 bytes. An EPC shorter than intpoint plus the width
-                    // throws IndexOutOfRange.
+                    // 123456. Wiegand26 reads 3 bytes. An EPC shorter than the position plus the
+                    // width throws IndexOutOfRange.
                     Card = (long)byteepc[intpoint] << 24;
                     Card += (long)byteepc[1 + intpoint] << 16;
                     Card += (long)byteepc[2 + intpoint] << 8;

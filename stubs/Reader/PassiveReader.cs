@@ -17,6 +17,8 @@ namespace ReaderStandIn
         {
             if (request.Length == 0)
                 ReplyStatus(request);
+            else
+                LockTag(request);
         }
     }
 }

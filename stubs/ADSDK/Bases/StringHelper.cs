@@ -1,6 +1,7 @@
 // Replacement of the reader vendor's SDK (not available): parsing of hex and bit text.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace ADSDK.Bases
 {
@@ -8,10 +9,17 @@ namespace ADSDK.Bases
 
     public class StringHelper
     {
-        /// <summary>Hex text, spaces allowed, to bytes; "" gives an empty array.</summary>
+        /// <summary>
+        /// Hex text to bytes, read in pairs from the left; spaces and line breaks (the USER box
+        /// shows several lines) are skipped, "" gives an empty array, and a last lone digit is
+        /// the high half of a last byte, as the page pads a short password on the right.
+        /// Other characters throw a FormatException.
+        /// </summary>
         public byte[] ArgStringHexToByte(string hex)
         {
-            string digits = hex.Replace(" ", "");
+            string digits = string.Concat(hex.Where(c => !char.IsWhiteSpace(c)));
+            if (digits.Length % 2 == 1)
+                digits += "0";
             byte[] result = new byte[digits.Length / 2];
             for (int i = 0; i < result.Length; i++)
                 result[i] = Convert.ToByte(digits.Substring(i * 2, 2), 16);
