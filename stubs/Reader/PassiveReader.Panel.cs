@@ -3,7 +3,6 @@
 // continuous reading of the tag information page.
 using System;
 using System.Collections.Generic;
-using ADSDK.Bases;
 using ADSDK.Device;
 
 namespace ReaderStandIn
@@ -19,14 +18,7 @@ namespace ReaderStandIn
             { 0x32, new byte[] { 0x00 } },
         };
 
-        private List<string> inventoryEpcs;
         private bool continuousReading;
-
-        /// <summary>The EPCs of --tag (hex), reported while continuous reading runs.</summary>
-        public List<string> InventoryEpcs
-        {
-            get { return inventoryEpcs ?? (inventoryEpcs = Values("tag")); }
-        }
 
         [Code(0x0B, 0x0D, 0x32)]
         private void PanelValue(ProtocolStruct request)
@@ -40,7 +32,7 @@ namespace ReaderStandIn
         {
             continuousReading = true;
             Reply(0x00, 0x27, new byte[0]);
-            Log.WriteLine("  continuous reading started, {0} tags", InventoryEpcs.Count);
+            Log.WriteLine("  continuous reading started, {0} tags", Tags.Count);
         }
 
         [Code(0x36)]
@@ -56,22 +48,8 @@ namespace ReaderStandIn
         {
             if (!continuousReading)
                 return;
-            foreach (string epc in InventoryEpcs)
-                Reply(0x00, 0x22, InventoryPayload(epc));
-        }
-
-        /// <summary>
-        /// PC (EPC length in words in its top five bits), the EPC, then 4 RSSI bytes (I, Q, gain,
-        /// temperature; I and Q not zero).
-        /// </summary>
-        public static byte[] InventoryPayload(string epcHex)
-        {
-            byte[] epc = ConvertData.HexStringToByteArray(epcHex);
-            ByteBuilder buf = new ByteBuilder();
-            buf.Append((ushort)((epc.Length / 2) << 11));
-            buf.Append(epc);
-            buf.Append(new byte[] { 0x40, 0x30, 0x10, 0x10 });
-            return buf.GetByteArray();
+            foreach (TagMemory tag in Tags)
+                Reply(0x00, 0x22, tag.Inventoried());
         }
     }
 }
