@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using ADSDK.Bases;
 using ADSDK.Bases.Controls;
 using ADSDK.Device;
-using SystemPub;
+using static Valsanex.SystemPub;
 
 namespace Valsanex
 {

@@ -453,7 +453,7 @@ namespace Valsanex
             buf.Append(idleTime);
             buf.Append(cwSenseTime);
             // The RF level goes on the wire in tenths, so -63.0 becomes -630.
-            buf.Append((ushort)(rfLevel * 10));
+            buf.Append((ushort)(short)(rfLevel * 10));
             if (chkFH.Checked) buf.Append((byte)0x01);
             else buf.Append((byte)0x00);
 

@@ -66,9 +66,9 @@ namespace Valsanex.Peldevia
                 case 0xE2:
                     if (Data.Length > 0)
                     {
-                        // The address arrives low byte first, so payload [0x34, 0x12] shows as
+                        // The address arrives high byte first, so payload [0x12, 0x34] shows as
                         // 4660; Length > 0 is the only length check before Payload[1] is read.
-                        txtAddr.Text = ((Data.Payload[1] << 8) + Data.Payload[0]).ToString();
+                        txtAddr.Text = ((Data.Payload[0] << 8) + Data.Payload[1]).ToString();
                     }
                     break;
                 case 0xE4:
@@ -93,8 +93,8 @@ namespace Valsanex.Peldevia
             // Convert.ToInt32 throws on empty or non-numeric text, and nothing here catches it.
             int addr = Convert.ToInt32(txtAddr.Text);
             ByteBuilder data = new ByteBuilder();
-            // The address is sent high byte first, the reverse of the order read in ParseRsp, so
-            // 4660 goes out as 0x12, 0x34; only the low 16 bits of the parsed number are kept.
+            // The address is sent high byte first, the order read in ParseRsp, so 4660 goes out
+            // as 0x12, 0x34; only the low 16 bits of the parsed number are kept.
             data.Append((byte)(addr >> 8));
             data.Append((byte)addr);
             if (!SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(0x31, 0xE2, data.GetByteArray()))) { return; }
