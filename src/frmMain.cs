@@ -17,7 +17,7 @@ namespace Valsanex.Forms
         private static readonly IniSettings.CommType[] links = { IniSettings.CommType.Serial, IniSettings.CommType.Network, IniSettings.CommType.eWifi, IniSettings.CommType.USB };
 
         private MenuStrip mnuMain;
-        private ToolStripMenuItem mnuLanguage, mnuEnglish, mnuSimplified, mnuTraditional, mnuView, mnuShowData, mnuHelp, mnuTips, mnuUserManual;
+        private ToolStripMenuItem mnuLanguage, mnuEnglish, mnuSimplified, mnuTraditional, mnuView, mnuShowData, mnuWifi, mnuHelp, mnuTips, mnuUserManual;
         private Panel pnlLink;
         private ComboBox cmbKind, cmbLink;
         private Label lblKind, lblLink, lblFirst, lblSecond;
@@ -39,13 +39,13 @@ namespace Valsanex.Forms
 
         public void ChangeLanguage()
         {
-            string[] languageEN = { "Language", "View", "Received Data", "Help", "Tips", "User Manual"
+            string[] languageEN = { "Language", "View", "Received Data", "WiFi Networks", "Help", "Tips", "User Manual"
                 , "Reader:", "Link:", "Connect", "Disconnect", "915MHz Passive Reader", "2.4GHz Active Reader"
                 , "Serial Port:", "Baud Rate:", "Address:", "Port:" };
-            string[] languageCN = { "语言", "查看", "接收数据", "帮助", "提示", "用户手册"
+            string[] languageCN = { "语言", "查看", "接收数据", "WiFi网络", "帮助", "提示", "用户手册"
                 , "读卡器:", "通讯方式:", "连接", "断开", "915MHz无源读卡器", "2.4GHz有源读卡器"
                 , "串行端口:", "波特率:", "IP地址:", "IP端口:" };
-            string[] languageTW = { "語言", "查看", "接收數據", "幫助", "提示", "用戶手冊"
+            string[] languageTW = { "語言", "查看", "接收數據", "WiFi網絡", "幫助", "提示", "用戶手冊"
                 , "讀卡器:", "通訊方式:", "連接", "斷開", "915MHz無源讀卡器", "2.4GHz有源讀卡器"
                 , "串行端口:", "波特率:", "IP地址:", "IP端口:" };
             string[] words = IniSettings.LoadLanguage("main", languageEN, languageCN, languageTW);
@@ -53,6 +53,7 @@ namespace Valsanex.Forms
             mnuLanguage.Text = words[i++];
             mnuView.Text = words[i++];
             mnuShowData.Text = words[i++];
+            mnuWifi.Text = words[i++];
             mnuHelp.Text = words[i++];
             mnuTips.Text = words[i++];
             mnuUserManual.Text = words[i++];
@@ -171,7 +172,8 @@ namespace Valsanex.Forms
             mnuTraditional = new ToolStripMenuItem("繁體中文", null, (s, e) => SetLanguage(2));
             mnuLanguage = new ToolStripMenuItem("Language", null, mnuEnglish, mnuSimplified, mnuTraditional);
             mnuShowData = new ToolStripMenuItem("Received Data", null, mnuShowData_Click);
-            mnuView = new ToolStripMenuItem("View", null, mnuShowData);
+            mnuWifi = new ToolStripMenuItem("WiFi Networks", null, (s, e) => new frmWifi().ShowDialog(this));
+            mnuView = new ToolStripMenuItem("View", null, mnuShowData, mnuWifi);
             mnuTips = new ToolStripMenuItem("Tips", null, (s, e) => new frmTips().ShowDialog(this));
             mnuUserManual = new ToolStripMenuItem("User Manual", null, (s, e) => new frmUserManual().ShowDialog(this));
             mnuHelp = new ToolStripMenuItem("Help", null, mnuTips, mnuUserManual);
