@@ -24,6 +24,7 @@ namespace Valsanex.Forms
         private TextBox txtFirst, txtSecond;
         private Button btnConnect, btnDisconnect;
         private Panel pnlReader;
+        private BaseControl panel;
         private frmShowData showData;
 
         public frmMain()
@@ -69,6 +70,7 @@ namespace Valsanex.Forms
             lblFirst.Text = serial ? words[i] : words[i + 2];
             lblSecond.Text = serial ? words[i + 1] : words[i + 3];
             Text = "Valsanex - " + cmbKind.Text;
+            panel?.ChangeLanguage();
         }
 
         private void SetLanguage(int language)
@@ -89,10 +91,16 @@ namespace Valsanex.Forms
                 new frmTips().ShowDialog(this);
         }
 
+        /// <summary>Shows the panel of the reader kind chosen in place of the other.</summary>
         private void cmbKind_SelectedIndexChanged(object sender, EventArgs e)
         {
             IniSettings.Set("ReaderKind", cmbKind.SelectedIndex);
             Text = "Valsanex - " + cmbKind.Text;
+            panel?.Dispose();
+            panel = cmbKind.SelectedIndex == 0 ? (BaseControl)new ucPeldevia() : new ucActive();
+            panel.Dock = DockStyle.Fill;
+            pnlReader.Controls.Add(panel);
+            panel.ChangeLanguage();
         }
 
         /// <summary>
@@ -155,6 +163,8 @@ namespace Valsanex.Forms
                 byte[] bytes = FrameParser.Build(frame.Address[0] | frame.Address[1] << 8, frame.Type, frame.Code, frame.Payload);
                 showData.SetData(BitConverter.ToString(bytes).Replace("-", " ") + "\n");
             }
+            (panel as ucPeldevia)?.ParseRsp(frame);
+            (panel as ucActive)?.ParseRsp(frame);
         }
 
         private void mnuShowData_Click(object sender, EventArgs e)
@@ -210,6 +220,7 @@ namespace Valsanex.Forms
             ClientSize = new Size(966, 600);
             StartPosition = FormStartPosition.CenterScreen;
             KeyPreview = true;
+            KeyDown += (s, e) => panel.PassOnKeys(s, e);
             Shown += frmMain_Shown;
         }
     }

@@ -23,28 +23,6 @@ namespace Valsanex.Tests
             return form;
         }
 
-        /// <summary>Runs action on the first open window that fits once it shows (a modal dialog), then closes it.</summary>
-        private static void WhenOpen(Func<Form, bool> fits, Action<Form> action)
-        {
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => fits(f) && f.Visible);
-                if (form == null)
-                    return;
-                timer.Dispose();
-                action(form);
-                if (form.Visible)
-                    form.Close();
-            };
-            timer.Start();
-        }
-
-        private static void WhenOpen<T>(Action<T> action) where T : Form
-        {
-            WhenOpen(f => f is T, f => action((T)f));
-        }
-
         private static void F8(ucRBaseSettings page)
         {
             page.PassOnKeys(page, new KeyEventArgs(Keys.F8));
@@ -320,10 +298,16 @@ namespace Valsanex.Tests
             using (Host(page))
             {
                 HBarItem[] bars = null;
-                WhenOpen<frmRScanRssi>(dialog => bars = dialog.HbcRssi.Items.ToArray());
-                // The designer hides the button: its handler is called as its click would.
-                Rig.Call(page, "btnScanRssi_Click", null, EventArgs.Empty);
-                Assert.True(Rig.Pump(page.ParseRsp, () => bars != null));
+                Rig.Modal(() =>
+                {
+                    // The designer hides the button: its handler is called as its click would.
+                    Rig.Call(page, "btnScanRssi_Click", null, EventArgs.Empty);
+                    Assert.True(Rig.Pump(page.ParseRsp, () => bars != null));
+                }, dialog =>
+                {
+                    bars = ((frmRScanRssi)dialog).HbcRssi.Items.ToArray();
+                    return DialogResult.Cancel;
+                });
                 // The stand-in starts in Europe: channels 1 to 15, current channel 1.
                 Assert.Equal(Enumerable.Range(1, 15).Select(c => c.ToString()), bars.Select(b => b.Label));
                 Assert.All(bars, b => Assert.InRange(b.Value, 0, 40));
@@ -340,24 +324,29 @@ namespace Valsanex.Tests
             {
                 Button update = Rig.Get<Button>(page, "btnEepUpdate");
                 Assert.False(update.Enabled);
-                WhenOpen<frmRChannelTable>(dialog =>
+                Rig.Modal(() =>
+                {
+                    // The designer hides the button: its handler is called as its click would.
+                    Rig.Call(page, "btnGetFrequencyTable_Click", null, EventArgs.Empty);
+                    // The edited table goes back with 0x31; its acknowledgement enables Update.
+                    Assert.True(Rig.Pump(page.ParseRsp, () => update.Enabled));
+                }, dialog =>
                 {
                     Rig.Get<TextBox>(dialog, "txtChannels").Text = "7 3 11 3";
                     Rig.Click(dialog, "btnOK");
+                    return DialogResult.OK;
                 });
-                // The designer hides the button: its handler is called as its click would.
-                Rig.Call(page, "btnGetFrequencyTable_Click", null, EventArgs.Empty);
-                // The edited table goes back with 0x31; its acknowledgement enables Update.
-                Assert.True(Rig.Pump(page.ParseRsp, () => update.Enabled));
 
                 string shown = null;
-                WhenOpen<frmRChannelTable>(dialog =>
+                Rig.Modal(() =>
+                {
+                    Rig.Call(page, "btnGetFrequencyTable_Click", null, EventArgs.Empty);
+                    Assert.True(Rig.Pump(page.ParseRsp, () => shown != null));
+                }, dialog =>
                 {
                     shown = Rig.Get<TextBox>(dialog, "txtChannels").Text;
-                    Rig.Click(dialog, "btnCancel");
+                    return DialogResult.Cancel;
                 });
-                Rig.Call(page, "btnGetFrequencyTable_Click", null, EventArgs.Empty);
-                Assert.True(Rig.Pump(page.ParseRsp, () => shown != null));
                 Assert.Equal("7 3 11 3", shown);
             }
         }
@@ -370,18 +359,16 @@ namespace Valsanex.Tests
             using (Host(page))
             {
                 Rig.Get<TextBox>(page, "txtIdleTime").Text = "70000";
-                string message = null;
-                WhenOpen(f => f.GetType().Name == "MessageBoxForm", box =>
-                {
-                    message = box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box) as string;
-                });
                 int logged = Rig.Log.ToString().Length;
-                Rig.Click(page, "btnFhLbt");
-                Rig.Settle(page.ParseRsp);
+                string message = Assert.Single(Rig.Modal(() =>
+                {
+                    Rig.Click(page, "btnFhLbt");
+                    Rig.Settle(page.ParseRsp);
+                }));
                 string expected = null;
                 try { ushort.Parse("70000"); }
                 catch (OverflowException ex) { expected = ex.Message; }
-                Assert.Equal(expected, message);
+                Assert.EndsWith(": " + expected, message);
                 Assert.DoesNotContain("code 0x14", Rig.Log.ToString().Substring(logged));
             }
         }

@@ -68,28 +68,6 @@ namespace Valsanex.Tests
                 List.Items[select].Selected = true;
         }
 
-        /// <summary>Runs act, answering the first modal box it opens with result; returns its caption.</summary>
-        private static string Answer(DialogResult result, Action act)
-        {
-            string caption = null;
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms)
-                    if (f.Modal)
-                    {
-                        caption = f.Text;
-                        f.DialogResult = result;
-                        timer.Stop();
-                        break;
-                    }
-            };
-            timer.Start();
-            act();
-            timer.Dispose();
-            return caption;
-        }
-
         [Fact]
         public void SingleReadListsEachTagOnceAndCountsRepeats()
         {
@@ -182,7 +160,7 @@ namespace Valsanex.Tests
             Assert.Contains("code 0x82 payload [00-00-00-00-00-0C-E2-00-47-00-00-00-00-00-00-00-00-01-0A-02-80]", Rig.Log.ToString());
 
             List.Items[1].Selected = true;
-            Assert.Equal("Kill tag", Answer(DialogResult.Yes, () => Press("btnKillTag")));
+            Assert.StartsWith("Kill tag", Assert.Single(Rig.Modal(() => Press("btnKillTag"), f => DialogResult.Yes)));
             Assert.True(Pump(() => Text("lblState") == "Kill Tag succeed"));
             Assert.Contains("code 0x65 payload [00-00-00-00-00-0C-E2-00-47-00-00-00-00-00-00-00-00-02]", Rig.Log.ToString());
 
@@ -221,12 +199,12 @@ namespace Valsanex.Tests
             ReadAll(1, 0);
             int before = Rig.Log.ToString().Length;
             Get<TextBox>("txtChgEpc").Text = "";
-            Assert.Equal("Error", Answer(DialogResult.OK, () => Press("btnChangeEpcHexCode")));
+            Assert.StartsWith("Error", Assert.Single(Rig.Modal(() => Press("btnChangeEpcHexCode"))));
             Rig.Settle(page.ParseRsp);
             Assert.DoesNotContain("code 0x46", Rig.Log.ToString().Substring(before));
 
             Get<TextBox>("txtUser").Text = "123";
-            Assert.Null(Answer(DialogResult.OK, () => Press("btnEditUser")));
+            Assert.Empty(Rig.Modal(() => Press("btnEditUser")));
             Assert.True(Pump(() => Rig.Log.ToString().Contains("bank 3 word 0: 1230")));
             Assert.Equal("1", Text("txtUserLen"));
         }

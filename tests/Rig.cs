@@ -86,21 +86,24 @@ namespace Valsanex.Tests
         }
 
         /// <summary>
-        /// Runs action while a timer closes every modal window it opens; returns their texts,
-        /// "caption: message" for a message box.
+        /// Runs action while a timer answers every modal window it opens: answer may fill the
+        /// window in and gives the result it closes with (Cancel without answer). Returns their
+        /// texts, "caption: message" for a message box.
         /// </summary>
-        public static System.Collections.Generic.List<string> Modal(Action action)
+        public static System.Collections.Generic.List<string> Modal(Action action, Func<Form, DialogResult> answer = null)
         {
             System.Collections.Generic.List<string> seen = new System.Collections.Generic.List<string>();
-            Timer timer = new Timer { Interval = 100 };
+            Timer timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
                 foreach (Form f in new System.Collections.ArrayList(Application.OpenForms))
-                    if (f.Modal)
+                    if (f.Modal && f.Visible)
                     {
                         FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
                         seen.Add(f.Text + (text == null ? "" : ": " + text.GetValue(f)));
-                        f.Close();
+                        DialogResult result = answer == null ? DialogResult.Cancel : answer(f);
+                        if (f.Visible)
+                            f.DialogResult = result;
                     }
             };
             timer.Start();
