@@ -1,7 +1,5 @@
 #region using
 using System;
-using System.Net;
-using System.Net.Sockets;
 using ADSDK.Bases;
 using ADSDK.Bases.Controls;
 using ADSDK.Device;
@@ -55,30 +53,15 @@ namespace Valsanex
         {
             if (Data.Length >= 14)
             {
-                txtIp.Text = AddressText(Data.Payload, 0);
-                txtMask.Text = AddressText(Data.Payload, 4);
-                txtGateway.Text = AddressText(Data.Payload, 8);
+                txtIp.Text = ConvertData.ByteArrayToAddress(Data.Payload, 0);
+                txtMask.Text = ConvertData.ByteArrayToAddress(Data.Payload, 4);
+                txtGateway.Text = ConvertData.ByteArrayToAddress(Data.Payload, 8);
                 nudPort.Value = (Data.Payload[12] << 8) | Data.Payload[13];
             }
             else if (Data.Length == 0)
             {
                 lblState.Text = msgSetOk;
             }
-        }
-
-        private static string AddressText(byte[] data, int start)
-        {
-            return string.Format("{0}.{1}.{2}.{3}", data[start], data[start + 1], data[start + 2], data[start + 3]);
-        }
-
-        /// <summary>Appends the four bytes of a dotted IPv4 address; false for other text.</summary>
-        private static bool AppendAddress(ByteBuilder data, string text)
-        {
-            IPAddress address;
-            if (text.Split('.').Length != 4 || !IPAddress.TryParse(text.Trim(), out address) || address.AddressFamily != AddressFamily.InterNetwork)
-                return false;
-            data.Append(address.GetAddressBytes());
-            return true;
         }
 
         private void btnGet_Click(object sender, EventArgs e)
@@ -91,7 +74,7 @@ namespace Valsanex
         {
             lblState.Text = "";
             ByteBuilder data = new ByteBuilder();
-            if (!AppendAddress(data, txtIp.Text) || !AppendAddress(data, txtMask.Text) || !AppendAddress(data, txtGateway.Text))
+            if (!data.AppendAddress(txtIp.Text) || !data.AppendAddress(txtMask.Text) || !data.AppendAddress(txtGateway.Text))
             {
                 lblState.Text = msgInvalid;
                 return;

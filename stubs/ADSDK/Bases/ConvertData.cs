@@ -44,5 +44,11 @@ namespace ADSDK.Bases
             byte[] data = HexStringToByteArray(hex);
             return GetDecLongForByteArray(data, 0, data.Length);
         }
+
+        /// <summary>Four bytes from start as a dotted IPv4 address.</summary>
+        public static string ByteArrayToAddress(byte[] data, int start)
+        {
+            return string.Format("{0}.{1}.{2}.{3}", data[start], data[start + 1], data[start + 2], data[start + 3]);
+        }
     }
 }

@@ -1,5 +1,7 @@
 // Replacement of the reader vendor's SDK (not available): builds a request payload.
 using System.Collections.Generic;
+using System.Net;
+using System.Net.Sockets;
 
 namespace ADSDK.Device
 {
@@ -33,6 +35,16 @@ namespace ADSDK.Device
         {
             for (int i = offset; i < offset + count; i++)
                 bytes.Add(values[i]);
+        }
+
+        /// <summary>Appends the four bytes of a dotted IPv4 address; false for other text.</summary>
+        public bool AppendAddress(string text)
+        {
+            IPAddress address;
+            if (text.Split('.').Length != 4 || !IPAddress.TryParse(text.Trim(), out address) || address.AddressFamily != AddressFamily.InterNetwork)
+                return false;
+            Append(address.GetAddressBytes());
+            return true;
         }
 
         public byte[] GetByteArray()

@@ -1,8 +1,6 @@
 // Replacement of the reader vendor's SDK (not available): the WiFi settings page that both reader
 // panels host, talking to the reader through mADRcp.
 using System;
-using System.Net;
-using System.Net.Sockets;
 using System.Text;
 using ADSDK.Bases;
 using ADSDK.Bases.Controls;
@@ -89,9 +87,9 @@ namespace ADSDK.Wifi
                     chkDhcp.Checked = p[0] == 1;
                     cmbAuth.SelectedIndex = Math.Min((int)p[1], cmbAuth.Items.Count - 1);
                     cmbEncry.SelectedIndex = Math.Min((int)p[2], cmbEncry.Items.Count - 1);
-                    txtIp.Text = AddressText(p, 3);
-                    txtMask.Text = AddressText(p, 7);
-                    txtGateway.Text = AddressText(p, 11);
+                    txtIp.Text = ConvertData.ByteArrayToAddress(p, 3);
+                    txtMask.Text = ConvertData.ByteArrayToAddress(p, 7);
+                    txtGateway.Text = ConvertData.ByteArrayToAddress(p, 11);
                     txtSsid.Text = Encoding.UTF8.GetString(p, 16, p[15]);
                     txtKey.Text = Encoding.UTF8.GetString(p, 17 + p[15], p[16 + p[15]]);
                     break;
@@ -104,24 +102,9 @@ namespace ADSDK.Wifi
                     break;
                 case 0xEA:
                     if (Data.Length >= 4)
-                        txtUsedGateway.Text = AddressText(p, 0);
+                        txtUsedGateway.Text = ConvertData.ByteArrayToAddress(p, 0);
                     break;
             }
-        }
-
-        private static string AddressText(byte[] data, int start)
-        {
-            return string.Format("{0}.{1}.{2}.{3}", data[start], data[start + 1], data[start + 2], data[start + 3]);
-        }
-
-        /// <summary>Appends the four bytes of a dotted IPv4 address; false for other text.</summary>
-        private static bool AppendAddress(ByteBuilder data, string text)
-        {
-            IPAddress address;
-            if (text.Split('.').Length != 4 || !IPAddress.TryParse(text.Trim(), out address) || address.AddressFamily != AddressFamily.InterNetwork)
-                return false;
-            data.Append(address.GetAddressBytes());
-            return true;
         }
 
         private void Send(byte type, byte code, byte[] payload)
@@ -150,7 +133,7 @@ namespace ADSDK.Wifi
             if (chkDhcp.Checked)
                 data.Append(new byte[12]);
             else
-                valid = valid && AppendAddress(data, txtIp.Text) && AppendAddress(data, txtMask.Text) && AppendAddress(data, txtGateway.Text);
+                valid = valid && data.AppendAddress(txtIp.Text) && data.AppendAddress(txtMask.Text) && data.AppendAddress(txtGateway.Text);
             if (!valid)
             {
                 lblState.Text = msgInvalid;
