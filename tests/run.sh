@@ -1,7 +1,7 @@
 #!/bin/bash
 # Builds the program, the SDK replacement, the reader stand-in and the tests, then runs the tests
 # under Mono and Xvfb.
-set -e
+set -e -o pipefail
 cd "$(dirname "$0")"
 dotnet build Valsanex.Tests.csproj -nologo -v q
 runner=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe
