@@ -4,9 +4,11 @@ using System.Diagnostics;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
+using ADSDK.Bases;
 using ADSDK.Device;
 using ReaderStandIn;
 using Valsanex;
+using Valsanex.Forms;
 using Xunit;
 
 // The program's state (SystemPub, the settings file) is shared: one test at a time.
@@ -23,6 +25,7 @@ namespace Valsanex.Tests
         public static readonly ConcurrentQueue<ProtocolStruct> Frames = new ConcurrentQueue<ProtocolStruct>();
         public static readonly StringWriter Log = new StringWriter();
         private static StandIn current;
+        private static int port;
 
         static Rig()
         {
@@ -38,10 +41,27 @@ namespace Valsanex.Tests
             all[args.Length] = "--port";
             all[args.Length + 1] = "0";
             current = StandIn.Create(all, TextWriter.Synchronized(Log));
-            int port = current.Start();
+            port = current.Start();
             SystemPub.ADSio.OpenTcp("127.0.0.1", port);
             while (Frames.TryDequeue(out _)) { }
             return current;
+        }
+
+        /// <summary>
+        /// A main window connected the user's way to the stand-in Connect started: the 2.4 GHz
+        /// kind, the link of index link (1 Network, 2 WIFI), the loopback address and port, Connect.
+        /// </summary>
+        public static frmMain ConnectMain(int link)
+        {
+            IniSettings.Tips = 0;
+            frmMain main = new frmMain();
+            main.Show();
+            Get<ComboBox>(main, "cmbKind").SelectedIndex = 1;
+            Get<ComboBox>(main, "cmbLink").SelectedIndex = link;
+            Get<TextBox>(main, "txtFirst").Text = "127.0.0.1";
+            Get<TextBox>(main, "txtSecond").Text = port.ToString();
+            Click(main, "btnConnect");
+            return main;
         }
 
         /// <summary>Hands each frame to parse and lets the UI run, until done or the time is up.</summary>

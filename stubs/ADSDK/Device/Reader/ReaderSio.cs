@@ -69,8 +69,10 @@ namespace ADSDK.Device.Reader
             catch (IOException) { }
             catch (ObjectDisposedException) { }
             catch (InvalidOperationException) { }
-            if (stream == from)
-                Close();
+            // Under the lock: a link opened meanwhile in place of this one stays open.
+            lock (sendLock)
+                if (stream == from)
+                    Close();
         }
 
         public void Close()
