@@ -73,6 +73,19 @@ namespace Valsanex
             lvCards.Items.Clear();
         }
 
+        /// <summary>
+        /// Under Mono a list changed while its tab was hidden shows no column headers; laying it
+        /// out again when it shows brings them back.
+        /// </summary>
+        private void lvCards_VisibleChanged(object sender, EventArgs e)
+        {
+            if (lvCards.Visible)
+            {
+                lvCards.BeginUpdate();
+                lvCards.EndUpdate();
+            }
+        }
+
         #region from:ucAReadDemo
 
         private System.Windows.Forms.GroupBox grbCards;
@@ -138,6 +151,7 @@ namespace Valsanex
             this.lvCards.TabIndex = 0;
             this.lvCards.UseCompatibleStateImageBehavior = false;
             this.lvCards.View = System.Windows.Forms.View.Details;
+            this.lvCards.VisibleChanged += new System.EventHandler(this.lvCards_VisibleChanged);
             // 
             // colDec
             // 
