@@ -1,14 +1,142 @@
+using System;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
+using ADSDK.Bases;
+using ReaderStandIn;
+using Valsanex.Forms;
+using Valsanex.Peldevia;
 using Xunit;
 
 namespace Valsanex.Tests
 {
-    public class PassivePanelTests
+    /// <summary>Issue 10: the passive panel (ucPeldevia) in the main window, and its tag information page.</summary>
+    public class PassivePanelTests : IDisposable
     {
+        private readonly IniSettings.CommType link = IniSettings.Communication;
+        private StandIn reader;
+        private string port;
+        private frmMain main;
+        private ucPeldevia panel;
+
+        public void Dispose()
+        {
+            main?.Dispose();
+            reader?.Stop();
+            SystemPub.ADSio.Close();
+            IniSettings.Communication = link;
+        }
+
         private static string[] Counts(ListView list)
         {
             return list.Items.Cast<ListViewItem>().Select(i => i.Text + "=" + i.SubItems[1].Text).ToArray();
+        }
+
+        /// <summary>A passive stand-in on a port of its own (also the USB link's) and the main window with the 915 MHz panel.</summary>
+        private void Open(params string[] args)
+        {
+            reader = StandIn.Create(args.Concat(new[] { "--kind", "passive", "--port", "0" }).ToArray(), Rig.Log);
+            port = reader.Start().ToString();
+            IniSettings.Set("UsbPort", port);
+            IniSettings.Tips = 0;
+            main = new frmMain();
+            main.Show();
+            Rig.Get<ComboBox>(main, "cmbKind").SelectedIndex = 0;
+            panel = Rig.Get<ucPeldevia>(main, "panel");
+        }
+
+        /// <summary>Connects as a user does, over link index 1 (Network) or 3 (USB).</summary>
+        private void Connect(int linkIndex)
+        {
+            if (!Rig.Get<Button>(main, "btnConnect").Enabled)
+                Rig.Click(main, "btnDisconnect");
+            Rig.Get<ComboBox>(main, "cmbLink").SelectedIndex = linkIndex;
+            Rig.Get<TextBox>(main, "txtFirst").Text = "127.0.0.1";
+            Rig.Get<TextBox>(main, "txtSecond").Text = port;
+            Rig.Click(main, "btnConnect");
+        }
+
+        private T Page<T>(string name)
+        {
+            return Rig.Get<T>(panel, name);
+        }
+
+        private bool Pump(Func<bool> done, int timeout = 3000)
+        {
+            return Rig.Pump(f => { }, done, timeout);
+        }
+
+        [Fact]
+        public void StatusReplyShowsTheWifiTabOnlyForWOnAUsbLink()
+        {
+            Open("--status", "W");
+            TabControl tabs = Page<TabControl>("tabPeldevia");
+            TabPage wifi = Page<TabPage>("tabWifiSettings");
+            Assert.Equal(6, tabs.TabPages.Count);
+
+            Connect(1);
+            Assert.True(Pump(() => !tabs.TabPages.Contains(wifi)));
+            Connect(3);
+            Assert.True(Pump(() => tabs.TabPages.Contains(wifi)));
+            reader.StatusByte = (byte)'T';
+            Connect(3);
+            Assert.True(Pump(() => !tabs.TabPages.Contains(wifi)));
+        }
+
+        /// <summary>
+        /// The status reply starts the read of all parameters, which fills the settings tabs; a
+        /// second status reply while it runs starts no second one.
+        /// </summary>
+        [Fact]
+        public void StatusReplyReadsAllParametersIntoTheSettingsTabsOnce()
+        {
+            Open();
+            int logged = Rig.Log.ToString().Length;
+            ucRBaseSettings settings = Page<ucRBaseSettings>("ucRBaseSettings1");
+            ucRCustomSettings custom = Page<ucRCustomSettings>("ucRCustomSettings1");
+            ucRSeniorSettings senior = Page<ucRSeniorSettings>("ucRSeniorSettings1");
+            Connect(1);
+            Assert.True(Pump(() => Rig.Get<ComboBox>(senior, "cmbRegion").Text == "Europe"));
+            SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(0x00, 0x82, null));
+
+            // The last reply of the pass (0xE3, output parameters) comes some 2.6 s in over Network.
+            Assert.True(Pump(() => Rig.Get<NumericUpDown>(settings, "nudOutLen").Value == 8, 6000));
+            Rig.Settle(f => { }, 500);
+            Assert.Equal(0, Rig.Get<ComboBox>(settings, "cmbWorkMode").SelectedIndex);
+            Assert.Equal(1, Rig.Get<NumericUpDown>(settings, "nudSameid").Value);
+            Assert.Equal("1", Rig.Get<TextBox>(custom, "txtAddr").Text);
+            Assert.Equal(0, Rig.Get<ComboBox>(custom, "cmbIOType").SelectedIndex);
+            Assert.True(Rig.Get<CheckBox>(senior, "chkFH").Checked);
+
+            string log = Rig.Log.ToString().Substring(logged);
+            Assert.Equal(2, Regex.Matches(log, "code 0x82").Count);
+            Assert.Single(Regex.Matches(log, "code 0x0B").Cast<Match>());
+            Assert.Single(Regex.Matches(log, "code 0xE3").Cast<Match>());
+        }
+
+        /// <summary>Inventory replies go to the tag page selected: quick tag's single read, then continuous reading.</summary>
+        [Fact]
+        public void InventoryRepliesReachOnlyTheSelectedTagPage()
+        {
+            Open("--tag", "E20047000000000000000001", "--tag", "E20047000000000000000002");
+            Connect(3);
+            TabControl tabs = Page<TabControl>("tabPeldevia");
+            ucRQuickTag quick = Page<ucRQuickTag>("ucRQuickTag1");
+            ucRTagInformation information = Page<ucRTagInformation>("ucRTagInformation1");
+            ListView quickList = Rig.Get<ListView>(quick, "listViewEPC");
+            ListView tagList = Rig.Get<ListView>(information, "lvTags");
+
+            tabs.SelectedTab = Page<TabPage>("tabTagQuick");
+            Rig.Click(quick, "btnReadSingle");
+            Assert.True(Pump(() => quickList.Items.Count == 2));
+            Assert.Empty(tagList.Items);
+
+            tabs.SelectedTab = Page<TabPage>("tabTagInformation");
+            Rig.Click(information, "btnStart");
+            Assert.True(Pump(() => Counts(tagList).SequenceEqual(new[] { "E20047000000000000000001=2", "E20047000000000000000002=2" }), 4000));
+            Rig.Click(information, "btnStop");
+            Assert.True(Pump(() => Rig.Get<Label>(information, "lblState").Text == "Stopped"));
+            Assert.Equal(new[] { "1", "1" }, quickList.Items.Cast<ListViewItem>().Select(i => i.SubItems[5].Text));
         }
 
         [Fact]
