@@ -69,8 +69,10 @@ namespace ADSDK.Device.Reader
             catch (IOException) { }
             catch (ObjectDisposedException) { }
             catch (InvalidOperationException) { }
-            if (stream == from)
-                Close();
+            // Checked and closed under the lock: a link opened meanwhile is not closed with it.
+            lock (sendLock)
+                if (stream == from)
+                    Close();
         }
 
         public void Close()
