@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Text.RegularExpressions;
+using System.Threading;
 using System.Windows.Forms;
 using ADSDK.Bases;
 using ReaderStandIn;
@@ -21,6 +22,9 @@ namespace Valsanex.Tests
 
         public void Dispose()
         {
+            // A parameter read still running would send its requests to the next test's stand-in.
+            if (panel != null)
+                Rig.Get<Thread>(panel, "SyncThread")?.Join(6000);
             main?.Dispose();
             reader?.Stop();
             SystemPub.ADSio.Close();
