@@ -48,7 +48,11 @@ namespace Valsanex
                 btnClear.Text = lan[n++];
                 cEPC.Text = lan[n++];
                 cCount.Text = lan[n++];
+                // The state shown follows the language too.
+                int state = Array.IndexOf(stateTexts, lblState.Text);
                 stateTexts = new string[] { lan[n++], lan[n++] };
+                if (state >= 0)
+                    lblState.Text = stateTexts[state];
             }
             catch
             {

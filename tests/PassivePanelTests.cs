@@ -15,6 +15,7 @@ namespace Valsanex.Tests
     public class PassivePanelTests : IDisposable
     {
         private readonly IniSettings.CommType link = IniSettings.Communication;
+        private readonly int language = IniSettings.Language;
         private StandIn reader;
         private string port;
         private frmMain main;
@@ -29,6 +30,7 @@ namespace Valsanex.Tests
             reader?.Stop();
             SystemPub.ADSio.Close();
             IniSettings.Communication = link;
+            IniSettings.Language = language;
         }
 
         private static string[] Counts(ListView list)
@@ -118,7 +120,10 @@ namespace Valsanex.Tests
             Assert.Single(Regex.Matches(log, "code 0xE3").Cast<Match>());
         }
 
-        /// <summary>Inventory replies go to the tag page selected: quick tag's single read, then continuous reading.</summary>
+        /// <summary>
+        /// Inventory replies go to the tag page selected: quick tag's single read, then continuous
+        /// reading; then the language menu.
+        /// </summary>
         [Fact]
         public void InventoryRepliesReachOnlyTheSelectedTagPage()
         {
@@ -141,6 +146,11 @@ namespace Valsanex.Tests
             Rig.Click(information, "btnStop");
             Assert.True(Pump(() => Rig.Get<Label>(information, "lblState").Text == "Stopped"));
             Assert.Equal(new[] { "1", "1" }, quickList.Items.Cast<ListViewItem>().Select(i => i.SubItems[5].Text));
+
+            // The language menu switches the tabs and the state shown.
+            Rig.Get<ToolStripMenuItem>(main, "mnuSimplified").PerformClick();
+            Assert.Equal("标签信息", tabs.SelectedTab.Text);
+            Assert.Equal("已停止", Rig.Get<Label>(information, "lblState").Text);
         }
 
         [Fact]
