@@ -83,7 +83,7 @@ namespace ReaderStandIn
             public byte Channel = 1;
             // Read time 400, idle time 100, CW sense time 10 (ms, high byte first), LBT level
             // -63.0 dBm in signed tenths, then FH, LBT and CW flags.
-            public byte[] FhLbt = { 0x01, 0x90, 0x00, 0x64, 0x00, 0x0A, 0xFD, 0x82, 1, 0, 0 };
+            public byte[] FhLbt = { 0x01, 0x90, 0x00, 0x64, 0x00, 0x0A, 0xFD, 0x8A, 1, 0, 0 };
             // Tenths of a dBm.
             public ushort Power = 250;
             public byte[] Table = Enumerable.Range(1, 15).Select(c => (byte)c).ToArray();
