@@ -16,7 +16,8 @@ namespace Valsanex.Tests
 
         private ucActive Open(int link)
         {
-            main = Rig.ConnectMain(link);
+            main = Rig.OpenMain(1);
+            Rig.ConnectMain(main, link);
             return (ucActive)Rig.Get<BaseControl>(main, "panel");
         }
 

@@ -17,7 +17,6 @@ namespace Valsanex.Tests
         private readonly IniSettings.CommType link = IniSettings.Communication;
         private readonly int language = IniSettings.Language;
         private StandIn reader;
-        private string port;
         private frmMain main;
         private ucPeldevia panel;
 
@@ -38,28 +37,18 @@ namespace Valsanex.Tests
             return list.Items.Cast<ListViewItem>().Select(i => i.Text + "=" + i.SubItems[1].Text).ToArray();
         }
 
-        /// <summary>A passive stand-in on a port of its own (also the USB link's) and the main window with the 915 MHz panel.</summary>
+        /// <summary>A passive stand-in and the main window with the 915 MHz panel.</summary>
         private void Open(params string[] args)
         {
-            reader = StandIn.Create(args.Concat(new[] { "--kind", "passive", "--port", "0" }).ToArray(), Rig.Log);
-            port = reader.Start().ToString();
-            IniSettings.Set("UsbPort", port);
-            IniSettings.Tips = 0;
-            main = new frmMain();
-            main.Show();
-            Rig.Get<ComboBox>(main, "cmbKind").SelectedIndex = 0;
+            reader = Rig.Connect(args.Concat(new[] { "--kind", "passive" }).ToArray());
+            main = Rig.OpenMain(0);
             panel = Rig.Get<ucPeldevia>(main, "panel");
         }
 
         /// <summary>Connects as a user does, over link index 1 (Network) or 3 (USB).</summary>
         private void Connect(int linkIndex)
         {
-            if (!Rig.Get<Button>(main, "btnConnect").Enabled)
-                Rig.Click(main, "btnDisconnect");
-            Rig.Get<ComboBox>(main, "cmbLink").SelectedIndex = linkIndex;
-            Rig.Get<TextBox>(main, "txtFirst").Text = "127.0.0.1";
-            Rig.Get<TextBox>(main, "txtSecond").Text = port;
-            Rig.Click(main, "btnConnect");
+            Rig.ConnectMain(main, linkIndex);
         }
 
         private T Page<T>(string name)

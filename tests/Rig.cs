@@ -47,21 +47,29 @@ namespace Valsanex.Tests
             return current;
         }
 
-        /// <summary>
-        /// A main window connected the user's way to the stand-in Connect started: the 2.4 GHz
-        /// kind, the link of index link (1 Network, 2 WIFI), the loopback address and port, Connect.
-        /// </summary>
-        public static frmMain ConnectMain(int link)
+        /// <summary>A shown main window, tips off, with the reader kind given (0 passive, 1 active).</summary>
+        public static frmMain OpenMain(int kind)
         {
             IniSettings.Tips = 0;
             frmMain main = new frmMain();
             main.Show();
-            Get<ComboBox>(main, "cmbKind").SelectedIndex = 1;
+            Get<ComboBox>(main, "cmbKind").SelectedIndex = kind;
+            return main;
+        }
+
+        /// <summary>
+        /// Connects main the user's way to the stand-in Connect started: the link of index link
+        /// (1 Network, 2 WIFI, 3 USB, which reaches it through UsbPort), the loopback address and port.
+        /// </summary>
+        public static void ConnectMain(frmMain main, int link)
+        {
+            if (!Get<Button>(main, "btnConnect").Enabled)
+                Click(main, "btnDisconnect");
+            IniSettings.Set("UsbPort", port);
             Get<ComboBox>(main, "cmbLink").SelectedIndex = link;
             Get<TextBox>(main, "txtFirst").Text = "127.0.0.1";
             Get<TextBox>(main, "txtSecond").Text = port.ToString();
             Click(main, "btnConnect");
-            return main;
         }
 
         /// <summary>Hands each frame to parse and lets the UI run, until done or the time is up.</summary>
