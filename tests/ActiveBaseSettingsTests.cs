@@ -11,16 +11,7 @@ namespace Valsanex.Tests
         /// <summary>Clicks a button and hands the replies to the page until one of the code (and length test) comes.</summary>
         private static ProtocolStruct ClickAndWait(ucABaseSettings page, string button, int code, bool withPayload)
         {
-            ProtocolStruct reply = null;
-            Rig.Click(page, button);
-            Rig.Pump(f =>
-            {
-                page.ParseRsp(f);
-                if (f.Code == code && (f.Length > 0) == withPayload)
-                    reply = f;
-            }, () => reply != null);
-            Assert.NotNull(reply);
-            return reply;
+            return Rig.Await(page.ParseRsp, () => Rig.Click(page, button), f => f.Code == code && (f.Length > 0) == withPayload);
         }
 
         [Fact]

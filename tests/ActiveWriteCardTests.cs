@@ -13,14 +13,7 @@ namespace Valsanex.Tests
         /// <summary>Runs act and hands the replies to the page until one of the code and payload length comes.</summary>
         private static void AndWait(ucAWriteCard page, System.Action act, int code, int length)
         {
-            bool got = false;
-            act();
-            Rig.Pump(f =>
-            {
-                page.ParseRsp(f);
-                got |= f.Code == code && f.Length == length && f.Type == 0;
-            }, () => got);
-            Assert.True(got);
+            Rig.Await(page.ParseRsp, act, f => f.Code == code && f.Length == length && f.Type == 0);
         }
 
         private static ucAWriteCard NewPage(bool autoAdd)

@@ -88,6 +88,21 @@ namespace Valsanex.Tests
             return done();
         }
 
+        /// <summary>Runs act, then hands the replies to parse until one that match takes comes; returns it.</summary>
+        public static ProtocolStruct Await(Action<ProtocolStruct> parse, Action act, Func<ProtocolStruct, bool> match)
+        {
+            ProtocolStruct reply = null;
+            act();
+            Pump(f =>
+            {
+                parse(f);
+                if (match(f))
+                    reply = f;
+            }, () => reply != null);
+            Assert.NotNull(reply);
+            return reply;
+        }
+
         /// <summary>Pumps for a while, for requests that should get no answer.</summary>
         public static void Settle(Action<ProtocolStruct> parse, int ms = 300)
         {
