@@ -11,6 +11,8 @@ namespace Valsanex
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // An error in a handler is shown, and the program carries on.
+            Application.ThreadException += (sender, e) => MessageBox.Show(e.Exception.Message);
             Application.Run(new frmMain());
         }
     }

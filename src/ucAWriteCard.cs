@@ -106,6 +106,7 @@ namespace Valsanex
                         this.lblCardPowerSize.Text = "Power Size:";
                         this.lblCardReadFreq.Text = "Read Freq:";
                         this.lblCardAlarmVolt.Text = "Alarm Volt:";
+                        this.lblSeniorRemoteID.Text = "Remote Id:";
                         this.lblCardHopFreq1.Text = "Comm Freq:";
                         this.lblCardPassword.Text = "Read Password:";
                         this.lblCardUserUsed.Text = "User Used:";

@@ -61,6 +61,17 @@ namespace Valsanex.Tests
             Assert.Equal(new[] { "1001 2", "1002 1" }, cards.Items.Cast<ListViewItem>().Select(i => i.Text + " " + i.SubItems[2].Text));
         }
 
+        [Fact]
+        public void LanguageMenuBringsTheWriteTabBackToEnglish()
+        {
+            main = Rig.OpenMain(1);
+            Label remote = Rig.Get<Label>(Rig.Get<ucAWriteCard>(Rig.Get<BaseControl>(main, "panel"), "ucAWriteCard1"), "lblSeniorRemoteID");
+            Rig.Get<ToolStripMenuItem>(main, "mnuSimplified").PerformClick();
+            Assert.Equal("主机ID", remote.Text);
+            Rig.Get<ToolStripMenuItem>(main, "mnuEnglish").PerformClick();
+            Assert.Equal("Remote Id:", remote.Text);
+        }
+
         /// <summary>A second status reply while the first one's read runs starts no second read.</summary>
         [Fact]
         public void StatusDuringTheReadStartsNoSecondRead()

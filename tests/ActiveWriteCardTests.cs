@@ -42,7 +42,7 @@ namespace Valsanex.Tests
             Rig.Get<ComboBox>(page, "cmbCardUserStart").SelectedIndex = 10;
             Rig.Get<ComboBox>(page, "cmbCardUserLen").Text = "20";
             AndWait(page, () => Rig.Click(page, "btnWriteTag"), 0xB4, 0);
-            Assert.Equal("123456 [HEX: 01E240 ]", Rig.Get<TextBox>(page, "txtWriteCard").Text);
+            Assert.Equal("123456 [HEX: 0001E240 ]", Rig.Get<TextBox>(page, "txtWriteCard").Text);
 
             Rig.Click(page, "btnCardDefault");
             AndWait(page, () => Rig.Click(page, "btnReadTag"), 0xB4, 30);
@@ -66,16 +66,17 @@ namespace Valsanex.Tests
             Rig.Connect("--kind", "active", "--card", "1001");
             ucAWriteCard page = NewPage(true);
             QuickHexControl number = Rig.Get<QuickHexControl>(page, "qhcCard");
-            number.Value = 500;
+            number.Value = 87654321;
             Rig.Click(page, "btnWriteTag");
-            Assert.Equal(500, number.Value);
+            Assert.Equal(87654321, number.Value);
             AndWait(page, () => { }, 0xB4, 0);
-            Assert.Equal("500 [HEX: 0001F4 ]", Rig.Get<TextBox>(page, "txtWriteCard").Text);
-            Assert.Equal(501, number.Value);
+            Assert.Equal("87654321 [HEX: 05397FB1 ]", Rig.Get<TextBox>(page, "txtWriteCard").Text);
+            Assert.Equal(87654322, number.Value);
+            Assert.Equal("05397FB2", number.Hex);
 
             IniSettings.LoadReader();
-            Assert.Equal("501", IniSettings.WriteCardA);
-            Assert.Equal(501, Rig.Get<QuickHexControl>(NewPage(false), "qhcCard").Value);
+            Assert.Equal("87654322", IniSettings.WriteCardA);
+            Assert.Equal(87654322, Rig.Get<QuickHexControl>(NewPage(false), "qhcCard").Value);
         }
 
         [Fact]
@@ -93,6 +94,13 @@ namespace Valsanex.Tests
             data.Text = "";
             AndWait(page, () => Rig.Click(page, "btnCardUserRead"), 0xA4, 3);
             Assert.Equal("AB-CD-EF", data.Text);
+
+            // An empty GB2312 text writes len zero bytes.
+            Rig.Get<CheckBox>(page, "chkIsGB2312").Checked = true;
+            AndWait(page, () => Rig.Click(page, "btnCardUserWrite"), 0xA4, 0);
+            Rig.Get<CheckBox>(page, "chkIsGB2312").Checked = false;
+            AndWait(page, () => Rig.Click(page, "btnCardUserRead"), 0xA4, 3);
+            Assert.Equal("00-00-00", data.Text);
         }
 
         [Fact]
@@ -119,7 +127,7 @@ namespace Valsanex.Tests
             Rig.Get<QuickHexControl>(page, "qhcCard").Value = 4242;
             page.PassOnKeys(page, new KeyEventArgs(Keys.F8));
             AndWait(page, () => page.PassOnKeys(page, new KeyEventArgs(Keys.F12)), 0xB1, 0);
-            Assert.Equal("4242 [HEX: 001092 ]", Rig.Get<TextBox>(page, "txtWriteCard").Text);
+            Assert.Equal("4242 [HEX: 00001092 ]", Rig.Get<TextBox>(page, "txtWriteCard").Text);
             AndWait(page, () => page.PassOnKeys(page, new KeyEventArgs(Keys.F9)), 0xB4, 30);
             Assert.StartsWith("4242 ", Rig.Get<TextBox>(page, "txtReadCard").Text);
 

@@ -18,7 +18,7 @@ namespace ADSDK.Bases.Controls
         private readonly TextBox txtValue = new TextBox { Location = new Point(110, 12), Width = 150 };
         private readonly Label lblHex = new Label { AutoSize = true, Location = new Point(270, 15) };
         private long value;
-        private MaskType mask = MaskType.Wiegand26;
+        private MaskType mask = MaskType.Wiegand34;
         private bool isHexPlus;
 
         public QuickHexControl()

@@ -99,6 +99,7 @@ namespace ADSDK.Device.Reader.Active
             payload.Append(point);
             payload.Append(len);
             payload.Append(data);
+            payload.Append(new byte[System.Math.Max(0, len - data.Length)]);
             return FrameParser.Build(addr, 0x00, 0xA4, payload.GetByteArray());
         }
     }
