@@ -499,9 +499,15 @@ namespace Valsanex
             ((Button)(sender)).Enabled = false;
             Application.DoEvents();
             // The new address is parsed from the masked text, which is up to five digits. Text
-            // that is not a number throws.
-            SystemPub.ADRcp.SendBytePkt(ActiveRcp.SetAddress(SystemPub.ADRcp.Address, Convert.ToInt32(utxtNewAddr.Text)));
-            ((Button)(sender)).Enabled = true;
+            // that is not a number throws, and the button is enabled again all the same.
+            try
+            {
+                SystemPub.ADRcp.SendBytePkt(ActiveRcp.SetAddress(SystemPub.ADRcp.Address, Convert.ToInt32(utxtNewAddr.Text)));
+            }
+            finally
+            {
+                ((Button)(sender)).Enabled = true;
+            }
         }
         #endregion
 

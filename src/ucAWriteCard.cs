@@ -278,7 +278,7 @@ namespace Valsanex
             {
                 // If the saved number is missing or not an integer, the designer value of 0 is
                 // kept.
-                this.qhcCard.Value = Convert.ToInt32(IniSettings.WriteCardA);
+                this.qhcCard.Value = Convert.ToInt64(IniSettings.WriteCardA);
             }
             catch
             {
@@ -431,8 +431,8 @@ namespace Valsanex
             list.Add(Convert.ToByte(this.cmbCardPowerSize.SelectedIndex));
             list.Add(Convert.ToByte(this.cmbCardReadFreq.SelectedIndex));
             list.Add(Convert.ToByte(this.cmbCardAlarmVolt.SelectedIndex));
-            // The password box is masked to four hex bytes. An emptied box adds fewer bytes and
-            // shifts every later field in the block.
+            // The password box is masked to four hex bytes. An emptied box still gives four
+            // bytes, since Value fills the mask's places with InputChar '0'.
             list.AddRange(ConvertData.HexStringToByteArray(this.ftxtCardPassword.Value));
             // This is 1 only for work mode index 2 ("Send&Search"), and 0 for Send and Receive.
             list.Add(Convert.ToByte(this.cmbCardWorkMode.SelectedIndex > 1 ? 1 : 0));

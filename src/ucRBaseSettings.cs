@@ -304,8 +304,8 @@ namespace Valsanex
 "输出起始",
 "输出长度",
 "前面附加",
-"前面附加数据",
 "尾部附加",
+"前面附加数据",
 "尾部附加数据",
 "是否带回车",
 @"使用",
@@ -331,8 +331,8 @@ namespace Valsanex
 "輸出起始位置",
 "輸出長度",
 "頭部附加",
-"頭部附加數據",
 "尾部附加",
+"頭部附加數據",
 "尾部附加數據",
 "是否帶回車",
 @"使用",
@@ -420,13 +420,13 @@ namespace Valsanex
                 encryptCount++;
                 // The counter is held at 5 so that later presses keep it above 4 and never make it
                 // overflow. The group is then shown only in auto read mode with output mode index
-                // 0 or 1.
+                // 0.
                 if (encryptCount > 4)
                 {
                     //由于会带动状态变化，因此不允许继续增加
                     encryptCount = 5;
                     grbOutType.Visible = cmbWorkMode.SelectedIndex > 0
-                        && cmbOutMode.SelectedIndex <= 1
+                        && cmbOutMode.SelectedIndex == 0
                         && encryptCount > 4;
                 }
             }

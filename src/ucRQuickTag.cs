@@ -470,7 +470,7 @@ namespace Valsanex
             // amplitudes are then combined as a vector magnitude and converted back to dB with one
             // decimal.
             double tmpI = 20 * Math.Log10(rssi_i) - gainsetting - 33 - 30;
-            double tmpQ = 20 * Math.Log10(rssi_q) - temperature - 33 - 30;
+            double tmpQ = 20 * Math.Log10(rssi_q) - gainsetting - 33 - 30;
             tmpI = Math.Pow(10, tmpI / 20);
             tmpQ = Math.Pow(10, tmpQ / 20);
             dbmW = Math.Sqrt(Math.Pow(tmpI, 2) + Math.Pow(tmpQ, 2));
@@ -1349,7 +1349,7 @@ namespace Valsanex
             {
                 // A stored card value that isn't numeric leaves the control's value and mask as
                 // they were.
-                qhcCard.Value = Convert.ToInt32(IniSettings.WriteCard);
+                qhcCard.Value = Convert.ToInt64(IniSettings.WriteCard);
                 qhcCard.StdMask = IniSettings.WriteMode > 0 ? QuickHexControl.MaskType.Wiegand34 : QuickHexControl.MaskType.Wiegand26;
             }
             catch { }
@@ -1478,8 +1478,9 @@ namespace Valsanex
             if (chkAddHex.Checked)
             {
                 // In hex-add mode the card bytes are printed as hex and parsed as a decimal
-                // number, which mirrors how WriteCard encodes them.
-                Card = Convert.ToInt32(ConvertData.ByteArrayToHexString(byteepc, intpoint, IniSettings.WriteMode > 0 ? 4 : 3));
+                // number, which mirrors how WriteCard encodes them. Bytes with hex letters are no
+                // such number and do not match.
+                Card = int.TryParse(ConvertData.ByteArrayToHexString(byteepc, intpoint, IniSettings.WriteMode > 0 ? 4 : 3), out int number) ? number : -1;
             }
             else
             {
@@ -1630,10 +1631,10 @@ namespace Valsanex
 
             blncheck = true;
 
-            Application.DoEvents();
             // The sleep and message pump let inventory replies fill the list first. A single found
             // tag is then selected, which makes it the write target.
             System.Threading.Thread.Sleep(100);
+            Application.DoEvents();
 
             if (listViewEPC.Items.Count == 1) listViewEPC.Items[0].Selected = true;
         }

@@ -296,6 +296,7 @@ namespace Valsanex
                         cmbCh.Text = Data.Payload[2].ToString();
 
                         dialog.ShowDialog();
+                        dialog.Dispose();
                         break;
                     }
 
@@ -341,6 +342,7 @@ namespace Valsanex
                 {
                 }
             }
+            dlg.Dispose();
         }
 
         /// <summary>

@@ -118,6 +118,11 @@ namespace Valsanex.Tests
             Rig.Get<TextBox>(page, "txtOldAddr").Text = "";
             ClickAndWait(page, "btnGetAddress", 0xB3, false);
             Assert.Equal("12", Rig.Get<TextBox>(page, "txtOldAddr").Text);
+
+            // An empty new address throws to the program's handler, and Set can be pressed again.
+            Rig.Get<FormatTextBox>(page, "utxtNewAddr").Text = "";
+            Assert.Throws<System.FormatException>(() => Rig.Click(page, "btnSetAddress"));
+            Assert.True(Rig.Get<Button>(page, "btnSetAddress").Enabled);
         }
     }
 }

@@ -83,6 +83,19 @@ namespace Valsanex.Tests
         /// second status reply while it runs starts no second one.
         /// </summary>
         [Fact]
+        public void LanguageMenuLabelsTheOutputBoxesInTheEnglishOrder()
+        {
+            Open();
+            ucRBaseSettings settings = Page<ucRBaseSettings>("ucRBaseSettings1");
+            foreach (string[] words in new[] { new[] { "mnuSimplified", "尾部附加", "前面附加数据" }, new[] { "mnuTraditional", "尾部附加", "頭部附加數據" } })
+            {
+                Rig.Get<ToolStripMenuItem>(main, words[0]).PerformClick();
+                Assert.Equal(words[1], Rig.Get<Label>(settings, "lblOutEndLen").Text);
+                Assert.Equal(words[2], Rig.Get<Label>(settings, "lblOutHeadData").Text);
+            }
+        }
+
+        [Fact]
         public void StatusReplyReadsAllParametersIntoTheSettingsTabsOnce()
         {
             Open();

@@ -80,7 +80,7 @@ namespace Valsanex.Tests
             Assert.Equal(new[] { "1", "30 00", "E2 00 47 00 00 00 00 00 00 00 00 01 ", "[E20047]-[14811207]-[22600071]" },
                 new[] { item.Text, item.SubItems[1].Text, item.SubItems[2].Text, item.SubItems[3].Text });
             Assert.Equal("2", item.SubItems[5].Text);
-            Assert.NotEqual("", item.SubItems[6].Text);
+            Assert.Equal("-38.4", item.SubItems[6].Text);
             Assert.Equal("2", Text("lblTagCount"));
 
             ReadAll(2);
@@ -190,6 +190,20 @@ namespace Valsanex.Tests
                 Assert.Equal("Comparison Succeed!", Text("lblReadState"));
                 Assert.Equal(written + 1, card.Value);
             }
+        }
+
+        [Fact]
+        public void HexAddWriteComparesPastATagWithHexLetters()
+        {
+            Open(Epc1, Epc2);
+            ReadAll(2, 1);
+            Get<CheckBox>("chkAddHex").Checked = true;
+            Get<QuickHexControl>("qhcCard").Value = 123456;
+            Press("btnWriteTag");
+            // The first tag in the list reads E20047 at position 0: no decimal number, no match.
+            Assert.True(Pump(() => Text("lblReadState") != ""));
+            Assert.Equal("Comparison Succeed!", Text("lblReadState"));
+            Assert.Equal("12 34 56 00 00 00 00 00 00 00 00 02 ", List.Items[1].SubItems[2].Text);
         }
 
         [Fact]

@@ -46,7 +46,7 @@ namespace ReaderStandIn
             /// <summary>An inventory reply: PC, EPC, then 4 RSSI bytes (I, Q, gain, temperature).</summary>
             public byte[] Inventoried()
             {
-                return new[] { Banks[1][2], Banks[1][3] }.Concat(Epc).Concat(new byte[] { 0x50, 0x48, 0x10, 0x10 }).ToArray();
+                return new[] { Banks[1][2], Banks[1][3] }.Concat(Epc).Concat(new byte[] { 0x50, 0x48, 0x10, 0x1A }).ToArray();
             }
 
             /// <summary>Word 0 of the EPC bank: CRC-16 (CCITT, preset 0xFFFF, inverted) of PC and EPC.</summary>
