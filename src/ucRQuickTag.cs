@@ -967,14 +967,20 @@ namespace Valsanex
             ActionType = WRITETYPE.DATA;
 
             ((Button)sender).Enabled = false;
-            // The new password comes from the change box in hex. Bytes are halved to words, so 8
-            // hex digits make 4 bytes and 2 words.
-            byte[] tmp = new StringHelper().ArgStringHexToByte(txtChangePwd.Text);
-            ushort len = (ushort)tmp.Length;
-            len /= 2;
-            // The kill password lives at word 0 of the reserved bank.
-            TagMemoryEdit(0, 0, len, tmp, txtLockPwd.Text, txtEPC.Text);
-            ((Button)sender).Enabled = true;
+            try
+            {
+                // The new password comes from the change box in hex. Bytes are halved to words, so 8
+                // hex digits make 4 bytes and 2 words.
+                byte[] tmp = new StringHelper().ArgStringHexToByte(txtChangePwd.Text);
+                ushort len = (ushort)tmp.Length;
+                len /= 2;
+                // The kill password lives at word 0 of the reserved bank.
+                TagMemoryEdit(0, 0, len, tmp, txtLockPwd.Text, txtEPC.Text);
+            }
+            finally
+            {
+                ((Button)sender).Enabled = true;
+            }
         }
 
         /// <summary>
@@ -988,13 +994,19 @@ namespace Valsanex
             ActionType = WRITETYPE.DATA;
 
             ((Button)sender).Enabled = false;
-            byte[] tmp = new StringHelper().ArgStringHexToByte(txtChangePwd.Text);
-            ushort len = (ushort)tmp.Length;
-            len /= 2;
-            // The access password lives at word 2 of the reserved bank, right after the two
-            // kill-password words.
-            TagMemoryEdit(0, 2, len, tmp, txtLockPwd.Text, txtEPC.Text);
-            ((Button)sender).Enabled = true;
+            try
+            {
+                byte[] tmp = new StringHelper().ArgStringHexToByte(txtChangePwd.Text);
+                ushort len = (ushort)tmp.Length;
+                len /= 2;
+                // The access password lives at word 2 of the reserved bank, right after the two
+                // kill-password words.
+                TagMemoryEdit(0, 2, len, tmp, txtLockPwd.Text, txtEPC.Text);
+            }
+            finally
+            {
+                ((Button)sender).Enabled = true;
+            }
         }
 
         /// <summary>
@@ -1006,11 +1018,17 @@ namespace Valsanex
             ActionType = WRITETYPE.DATA;
 
             ((Button)sender).Enabled = false;
-            byte[] tmp = new StringHelper().ArgStringHexToByte(txtChangePwd.Text);
-            ushort len = (ushort)tmp.Length;
-            len /= 2;
-            TagMemoryEdit(0, 2, len, tmp, txtLockPwd.Text, "");
-            ((Button)sender).Enabled = true;
+            try
+            {
+                byte[] tmp = new StringHelper().ArgStringHexToByte(txtChangePwd.Text);
+                ushort len = (ushort)tmp.Length;
+                len /= 2;
+                TagMemoryEdit(0, 2, len, tmp, txtLockPwd.Text, "");
+            }
+            finally
+            {
+                ((Button)sender).Enabled = true;
+            }
         }
 
         /// <summary>
@@ -1224,20 +1242,26 @@ namespace Valsanex
             if (listViewEPC.SelectedItems.Count == 0) return;
             ActionType = WRITETYPE.DATA;
             ((Button)sender).Enabled = false;
-            byte[] tmp = new StringHelper().ArgStringHexToByte(txtChgEpc.Text);
-            ushort len = (ushort)tmp.Length;
-            len /= 2;
+            try
+            {
+                byte[] tmp = new StringHelper().ArgStringHexToByte(txtChgEpc.Text);
+                ushort len = (ushort)tmp.Length;
+                len /= 2;
 
-            // The word count is computed from the entered hex, shown in the length box, and then
-            // read back from that box. An odd byte count loses its last byte from the count, for
-            // example 5 bytes gives 2 words.
-            txtEpcLen.Text = len.ToString();
-            Application.DoEvents();
+                // The word count is computed from the entered hex, shown in the length box, and then
+                // read back from that box. An odd byte count loses its last byte from the count, for
+                // example 5 bytes gives 2 words.
+                txtEpcLen.Text = len.ToString();
+                Application.DoEvents();
 
-            // Start and length are parsed from the text boxes, so non-numeric text throws a
-            // FormatException here.
-            TagMemoryEdit(1, System.Convert.ToInt32(txtEpcStart.Text), System.Convert.ToInt32(txtEpcLen.Text), tmp, txtLockPwd.Text, txtEPC.Text);
-            ((Button)sender).Enabled = true;
+                // Start and length are parsed from the text boxes, so non-numeric text throws a
+                // FormatException here.
+                TagMemoryEdit(1, System.Convert.ToInt32(txtEpcStart.Text), System.Convert.ToInt32(txtEpcLen.Text), tmp, txtLockPwd.Text, txtEPC.Text);
+            }
+            finally
+            {
+                ((Button)sender).Enabled = true;
+            }
         }
 
         private void btnChangeEpcAsciiCode_Click(object sender, System.EventArgs e)
@@ -1246,17 +1270,23 @@ namespace Valsanex
             ActionType = WRITETYPE.DATA;
 
             ((Button)sender).Enabled = false;
-            // The text is encoded as GB2312, so each Chinese character takes 2 bytes and each
-            // ASCII character 1. The word count is that byte total halved.
-            byte[] tmp = Encoding.GetEncoding("gb2312").GetBytes(txtChgEpcAscii.Text.Trim());
-            ushort len = (ushort)tmp.Length;
-            len /= 2;
+            try
+            {
+                // The text is encoded as GB2312, so each Chinese character takes 2 bytes and each
+                // ASCII character 1. The word count is that byte total halved.
+                byte[] tmp = Encoding.GetEncoding("gb2312").GetBytes(txtChgEpcAscii.Text.Trim());
+                ushort len = (ushort)tmp.Length;
+                len /= 2;
 
-            txtEpcLen.Text = len.ToString();
-            Application.DoEvents();
+                txtEpcLen.Text = len.ToString();
+                Application.DoEvents();
 
-            TagMemoryEdit(1, System.Convert.ToInt32(txtEpcStart.Text), System.Convert.ToInt32(txtEpcLen.Text), tmp, txtLockPwd.Text, txtEPC.Text);
-            ((Button)sender).Enabled = true;
+                TagMemoryEdit(1, System.Convert.ToInt32(txtEpcStart.Text), System.Convert.ToInt32(txtEpcLen.Text), tmp, txtLockPwd.Text, txtEPC.Text);
+            }
+            finally
+            {
+                ((Button)sender).Enabled = true;
+            }
         }
 
         private void btnReadUser_Click(object sender, System.EventArgs e)
@@ -1264,8 +1294,14 @@ namespace Valsanex
             ActionType = WRITETYPE.DATA;
 
             ((Button)sender).Enabled = false;
-            TagMemoryView(3, System.Convert.ToInt32(txtUserStart.Text), System.Convert.ToInt32(txtUserLen.Text), txtLockPwd.Text, txtEPC.Text);
-            ((Button)sender).Enabled = true;
+            try
+            {
+                TagMemoryView(3, System.Convert.ToInt32(txtUserStart.Text), System.Convert.ToInt32(txtUserLen.Text), txtLockPwd.Text, txtEPC.Text);
+            }
+            finally
+            {
+                ((Button)sender).Enabled = true;
+            }
 
         }
 
@@ -1274,28 +1310,34 @@ namespace Valsanex
             ActionType = WRITETYPE.DATA;
 
             ((Button)sender).Enabled = false;
-            byte[] tmp = new StringHelper().ArgStringHexToByte(txtUser.Text);
-            ushort len = (ushort)tmp.Length;
-            len /= 2;
-            // Writes longer than 16 words are cut to the first 32 bytes, matching the 16-word
-            // limit shown in the UI.
-            if (len > 16)
+            try
             {
-                byte[] newdata = new byte[32];
-                for (int i = 0; i < 32; i++)
+                byte[] tmp = new StringHelper().ArgStringHexToByte(txtUser.Text);
+                ushort len = (ushort)tmp.Length;
+                len /= 2;
+                // Writes longer than 16 words are cut to the first 32 bytes, matching the 16-word
+                // limit shown in the UI.
+                if (len > 16)
                 {
-                    newdata[i] = tmp[i];
+                    byte[] newdata = new byte[32];
+                    for (int i = 0; i < 32; i++)
+                    {
+                        newdata[i] = tmp[i];
+                    }
+                    tmp = newdata;
+                    len = 16;
                 }
-                tmp = newdata;
-                len = 16;
+
+                // The length box is updated to show how many words are actually written.
+                txtUserLen.Text = len.ToString();
+                Application.DoEvents();
+
+                TagMemoryEdit(3, System.Convert.ToInt32(txtUserStart.Text), len, tmp, txtLockPwd.Text, txtEPC.Text);
             }
-
-            // The length box is updated to show how many words are actually written.
-            txtUserLen.Text = len.ToString();
-            Application.DoEvents();
-
-            TagMemoryEdit(3, System.Convert.ToInt32(txtUserStart.Text), len, tmp, txtLockPwd.Text, txtEPC.Text);
-            ((Button)sender).Enabled = true;
+            finally
+            {
+                ((Button)sender).Enabled = true;
+            }
         }
 
         #region Data Grid/ User Control/ Reader Region buttons / General Functions

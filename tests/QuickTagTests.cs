@@ -207,7 +207,7 @@ namespace Valsanex.Tests
         }
 
         [Fact]
-        public void EmptyHexBoxIsRefusedAndOddLengthEndsWithAHalfByte()
+        public void BadEntriesAreRefusedAndOddLengthEndsWithAHalfByte()
         {
             Open(Epc1);
             ReadAll(1, 0);
@@ -216,6 +216,12 @@ namespace Valsanex.Tests
             Assert.StartsWith("Error", Assert.Single(Rig.Modal(() => Press("btnChangeEpcHexCode"))));
             Rig.Settle(page.ParseRsp);
             Assert.DoesNotContain("code 0x46", Rig.Log.ToString().Substring(before));
+
+            // An empty start throws to the program's handler, and Read can be pressed again.
+            Get<TextBox>("txtUserStart").Text = "";
+            Assert.IsType<FormatException>(Assert.ThrowsAny<Exception>(() => Press("btnReadUser")).InnerException);
+            Assert.True(Get<Button>("btnReadUser").Enabled);
+            Get<TextBox>("txtUserStart").Text = "0";
 
             Get<TextBox>("txtUser").Text = "123";
             Assert.Empty(Rig.Modal(() => Press("btnEditUser")));
