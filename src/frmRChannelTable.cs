@@ -32,12 +32,12 @@ namespace Valsanex
                 string[] languageEN = new string[] { "FHSS Channel Table", "Channels in hopping order, separated by spaces:", "OK", "Cancel" };
                 string[] languageCN = new string[] { "跳频频道表", "按跳频顺序排列的通道, 以空格分隔:", "确定", "取消" };
                 string[] languageTW = new string[] { "跳頻頻譜表", "按跳頻順序排列的通道, 以空格分隔:", "確定", "取消" };
-                string[] languageKeys = IniSettings.LoadLanguage("rchanneltable", languageEN, languageCN, languageTW);
+                string[] words = IniSettings.LoadLanguage("rchanneltable", languageEN, languageCN, languageTW);
 
-                this.Text = languageKeys[0];
-                lblChannels.Text = languageKeys[1];
-                btnOK.Text = languageKeys[2];
-                btnCancel.Text = languageKeys[3];
+                this.Text = words[0];
+                lblChannels.Text = words[1];
+                btnOK.Text = words[2];
+                btnCancel.Text = words[3];
             }
             catch
             {

@@ -29,10 +29,10 @@ namespace Valsanex
                 string[] languageEN = new string[] { "RSSI of all channels", "Close" };
                 string[] languageCN = new string[] { "所有通道信号强度", "关闭" };
                 string[] languageTW = new string[] { "所有通道信號強度", "關閉" };
-                string[] languageKeys = IniSettings.LoadLanguage("rscanrssi", languageEN, languageCN, languageTW);
+                string[] words = IniSettings.LoadLanguage("rscanrssi", languageEN, languageCN, languageTW);
 
-                this.Text = languageKeys[0];
-                btnClose.Text = languageKeys[1];
+                this.Text = words[0];
+                btnClose.Text = words[1];
             }
             catch
             {

@@ -40,13 +40,13 @@ namespace Valsanex
 
                 // The three arrays must stay the same length and in the same order, because the
                 // result is read by index 0 to 4 below.
-                string[] languageKeys = IniSettings.LoadLanguage("tips", languageEN, languageCN, languageTW);
+                string[] words = IniSettings.LoadLanguage("tips", languageEN, languageCN, languageTW);
 
-                this.Text = languageKeys[0];
-                chkIsShow.Text = languageKeys[1];
-                btnPrevious.Text = languageKeys[2];
-                btnNext.Text = languageKeys[3];
-                btnClose.Text = languageKeys[4];
+                this.Text = words[0];
+                chkIsShow.Text = words[1];
+                btnPrevious.Text = words[2];
+                btnNext.Text = words[3];
+                btnClose.Text = words[4];
             }
             catch
             {

@@ -33,13 +33,13 @@ namespace Valsanex
 
                 // The "usermanual" section key and the five-entry order must agree with the three
                 // arrays and the five assignments below.
-                string[] languageKeys = IniSettings.LoadLanguage("usermanual", languageEN, languageCN, languageTW);
+                string[] words = IniSettings.LoadLanguage("usermanual", languageEN, languageCN, languageTW);
 
-                this.Text = languageKeys[0];
-                lblPDUM.Text = languageKeys[1];
-                lblRDUM.Text = languageKeys[2];
-                lblADUM.Text = languageKeys[3];
-                btnClose.Text = languageKeys[4];
+                this.Text = words[0];
+                lblPDUM.Text = words[1];
+                lblRDUM.Text = words[2];
+                lblADUM.Text = words[3];
+                btnClose.Text = words[4];
             }
             catch
             {

@@ -147,7 +147,7 @@ namespace Valsanex
             this.btnDefPara.TabStop = false;
             this.btnDefPara.Text = "Default";
             this.btnDefPara.UseVisualStyleBackColor = true;
-            this.btnDefPara.Click += new System.EventHandler(this.btnDefaultAll_Click);
+            this.btnDefPara.Click += new System.EventHandler(this.btnDefPara_Click);
             // 
             // btnSetPara
             // 

@@ -179,7 +179,7 @@ namespace Valsanex
                     {
                         ABasicParameters parameters = new ABasicParameters();
                         parameters.AddRange(Data.Payload);
-                        ShowBasicParametersPnfo(parameters);
+                        ShowBasicParametersInfo(parameters);
                         // WorkMode 0 maps to PAT_COMM and any other value maps to ACT_COMM.
                         // ADRcp.CommMode follows the reply, not the panel.
                         SystemPub.ADRcp.CommMode = ((parameters.WorkMode == 0) ? CommMode.PAT_COMM : CommMode.ACT_COMM);
@@ -246,7 +246,7 @@ namespace Valsanex
         /// This returns false and shows the exception if any value does not fit its control. Fields
         /// set before the failure keep their new values.
         /// </summary>
-        bool ShowBasicParametersPnfo(ABasicParameters info)
+        bool ShowBasicParametersInfo(ABasicParameters info)
         {
             try
             {
@@ -274,9 +274,9 @@ namespace Valsanex
             }
         }
 
-        ABasicParameters GetBasicParametersPnfo()
+        ABasicParameters GetBasicParametersInfo()
         {
-            // This mirrors ShowBasicParametersPnfo. PowerSize is 31 - index, so index 31 sends 0.
+            // This mirrors ShowBasicParametersInfo. PowerSize is 31 - index, so index 31 sends 0.
             // OutputMode is index + 1, so the first entry "1-RS232" sends 1. Password is always
             // five zero bytes here.
             ABasicParameters BasicPara = new ABasicParameters()
@@ -304,11 +304,11 @@ namespace Valsanex
 
         private void btnSetPara_Click(object sender, EventArgs e)
         {
-            if (!SystemPub.ADRcp.SendBytePkt(ActiveRcp.SetConfig(SystemPub.ADRcp.Address, GetBasicParametersPnfo().ToArray())))
+            if (!SystemPub.ADRcp.SendBytePkt(ActiveRcp.SetConfig(SystemPub.ADRcp.Address, GetBasicParametersInfo().ToArray())))
             { return; }
         }
 
-        private void btnDefaultAll_Click(object sender, EventArgs e)
+        private void btnDefPara_Click(object sender, EventArgs e)
         {
             DefaultBasicPara();
         }

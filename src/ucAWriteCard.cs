@@ -400,10 +400,10 @@ namespace Valsanex
         }
         #endregion        
 
-        private void ShowState(string messageCH, string messageEN, Label label, bool flag)
+        private void ShowState(string messageCH, string messageEN, Label label, bool success)
         {
             label.Text = IniSettings.GetLanguageString(messageEN, messageCH);
-            if (flag)
+            if (success)
             {
                 label.ForeColor = Color.Green;
             }

@@ -24,7 +24,7 @@ namespace Valsanex
         private Button btnSetOutPut;
         private GroupBox grbOutType;
         private CheckBox chkOutEnter;
-        private Label lblOutMode;
+        private Label lblOutType;
         private ComboBox cmbOutType;
         private Label lblOutLen;
         private NumericUpDown nudOutLen;
@@ -353,7 +353,7 @@ namespace Valsanex
                 grbOutType.Text = rBaseLangs[itemIndex++];
 
                 //输出类型
-                lblOutMode.Text = rBaseLangs[itemIndex++];
+                lblOutType.Text = rBaseLangs[itemIndex++];
 
                 // The output type list is rebuilt the same way. Its index is what is sent to the
                 // device, so the items must stay in this order: decimal, hex, Wiegand, ASCII,
@@ -655,7 +655,7 @@ namespace Valsanex
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void btnSetProgarm_Click(object sender, EventArgs e)
+        private void btnSetProgram_Click(object sender, EventArgs e)
         {
             ByteBuilder Param = new ByteBuilder();
             // Both USB mode commands use group 0xBD with first byte 0x05. The second byte selects
@@ -802,7 +802,7 @@ namespace Valsanex
             this.label11 = new System.Windows.Forms.Label();
             this.label10 = new System.Windows.Forms.Label();
             this.label7 = new System.Windows.Forms.Label();
-            this.lblOutMode = new System.Windows.Forms.Label();
+            this.lblOutType = new System.Windows.Forms.Label();
             this.txtOutEndData = new System.Windows.Forms.TextBox();
             this.cmbOutWord = new System.Windows.Forms.ComboBox();
             this.chkOutEnabled = new System.Windows.Forms.CheckBox();
@@ -971,7 +971,7 @@ namespace Valsanex
             this.pnlOutType.Controls.Add(this.label11);
             this.pnlOutType.Controls.Add(this.label10);
             this.pnlOutType.Controls.Add(this.label7);
-            this.pnlOutType.Controls.Add(this.lblOutMode);
+            this.pnlOutType.Controls.Add(this.lblOutType);
             this.pnlOutType.Controls.Add(this.txtOutEndData);
             this.pnlOutType.Controls.Add(this.cmbOutWord);
             this.pnlOutType.Controls.Add(this.chkOutEnabled);
@@ -1040,14 +1040,14 @@ namespace Valsanex
             this.label7.TabIndex = 2290;
             this.label7.Text = "Byte";
             // 
-            // lblOutMode
+            // lblOutType
             // 
-            this.lblOutMode.AutoSize = true;
-            this.lblOutMode.Location = new System.Drawing.Point(12, 12);
-            this.lblOutMode.Name = "lblOutMode";
-            this.lblOutMode.Size = new System.Drawing.Size(64, 17);
-            this.lblOutMode.TabIndex = 3;
-            this.lblOutMode.Text = "Out Type:";
+            this.lblOutType.AutoSize = true;
+            this.lblOutType.Location = new System.Drawing.Point(12, 12);
+            this.lblOutType.Name = "lblOutType";
+            this.lblOutType.Size = new System.Drawing.Size(64, 17);
+            this.lblOutType.TabIndex = 3;
+            this.lblOutType.Text = "Out Type:";
             // 
             // txtOutEndData
             // 
@@ -1360,7 +1360,7 @@ namespace Valsanex
             this.btnSetProgram.TabStop = false;
             this.btnSetProgram.Text = "Program";
             this.btnSetProgram.UseVisualStyleBackColor = true;
-            this.btnSetProgram.Click += new System.EventHandler(this.btnSetProgarm_Click);
+            this.btnSetProgram.Click += new System.EventHandler(this.btnSetProgram_Click);
             // 
             // btnSetKeyboardWin10
             // 

@@ -490,8 +490,8 @@ namespace Valsanex
             // of PC plus EPC. Example: Payload[0] = 0x30 gives (6 + 1) * 2 = 14 bytes, which is 2
             // PC bytes and 12 EPC bytes. RSSI is taken as present only when exactly four extra
             // bytes follow.
-            int protocalLen = ((Data.Payload[0] >> 3) + 1) * 2;
-            if (protocalLen + 2 < length && protocalLen + 4 == length)
+            int epcLen = ((Data.Payload[0] >> 3) + 1) * 2;
+            if (epcLen + 2 < length && epcLen + 4 == length)
             {
                 return true;
             }
@@ -568,9 +568,9 @@ namespace Valsanex
                 byte[] rfid = ConvertData.HexStringToByteArray(epc); //byte数组转换：EPC转换成字节数组
                 // The EPC bytes are also shown decoded as GB2312 text. This is the same encoding
                 // the ASCII write button uses to encode.
-                string hexString = Encoding.GetEncoding("gb2312").GetString(rfid, 0, rfid.Length);
+                string asciiText = Encoding.GetEncoding("gb2312").GetString(rfid, 0, rfid.Length);
 
-                item.SubItems.Add(hexString);
+                item.SubItems.Add(asciiText);
 
                 // Sub-item 5 is the read count and sub-item 6 the RSSI. The else branch below
                 // parses and updates them by index, so the column order set here must not change.
@@ -1514,7 +1514,7 @@ namespace Valsanex
         private long CheckCard(string strepc)
         {
             if (!blncheck) return -1;
-            int intpoint = (intAddr - 2) * 2 + this.intpoint;
+            int offset = (intAddr - 2) * 2 + intpoint;
             long Card = -1;
             byte[] byteepc = ConvertData.HexStringToByteArray(strepc);
             if (chkAddHex.Checked)
@@ -1522,7 +1522,7 @@ namespace Valsanex
                 // In hex-add mode the card bytes are printed as hex and parsed as a decimal
                 // number, which mirrors how WriteCard encodes them. Bytes with hex letters are no
                 // such number and do not match.
-                Card = int.TryParse(ConvertData.ByteArrayToHexString(byteepc, intpoint, IniSettings.WriteMode > 0 ? 4 : 3), out int number) ? number : -1;
+                Card = int.TryParse(ConvertData.ByteArrayToHexString(byteepc, offset, IniSettings.WriteMode > 0 ? 4 : 3), out int number) ? number : -1;
             }
             else
             {
@@ -1531,16 +1531,16 @@ namespace Valsanex
                     // Wiegand34 reads 4 bytes big-endian. For example, bytes 00 01 E2 40 give
                     // 123456. Wiegand26 reads 3 bytes. An EPC shorter than the position plus the
                     // width throws IndexOutOfRange.
-                    Card = (long)byteepc[intpoint] << 24;
-                    Card += (long)byteepc[1 + intpoint] << 16;
-                    Card += (long)byteepc[2 + intpoint] << 8;
-                    Card += byteepc[3 + intpoint];
+                    Card = (long)byteepc[offset] << 24;
+                    Card += (long)byteepc[1 + offset] << 16;
+                    Card += (long)byteepc[2 + offset] << 8;
+                    Card += byteepc[3 + offset];
                 }
                 else
                 {
-                    Card = (long)byteepc[intpoint] << 16;
-                    Card += (long)byteepc[1 + intpoint] << 8;
-                    Card += byteepc[2 + intpoint];
+                    Card = (long)byteepc[offset] << 16;
+                    Card += (long)byteepc[1 + offset] << 8;
+                    Card += byteepc[2 + offset];
                 }
             }
 
@@ -1681,13 +1681,13 @@ namespace Valsanex
             if (listViewEPC.Items.Count == 1) listViewEPC.Items[0].Selected = true;
         }
 
-        private void ShowState(string messageCH, string messageEN, Label label, bool flag)
+        private void ShowState(string messageCH, string messageEN, Label label, bool success)
         {
             // GetLanguageString takes English first. This method takes Chinese first, and the
             // callers pass them in that order.
             label.Text = IniSettings.GetLanguageString(messageEN, messageCH);
 
-            if (flag)
+            if (success)
             {
                 label.ForeColor = Color.Green;
             }

@@ -159,7 +159,7 @@ namespace Valsanex
             this.Name = "ucRRegistry";
             this.Size = new System.Drawing.Size(950, 485);
             this.TitleVisable = false;
-            this.Load += new System.EventHandler(this.ucRegistry_Load);
+            this.Load += new System.EventHandler(this.ucRRegistry_Load);
             this.Controls.SetChildIndex(this.pnlBtnDemo, 0);
             this.Controls.SetChildIndex(this.lvRegItem, 0);
             this.pnlBtnDemo.ResumeLayout(false);

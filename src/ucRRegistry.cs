@@ -65,7 +65,7 @@ namespace Valsanex
          * Form Load
          * *******************************************/
 
-        private void ucRegistry_Load(object sender, EventArgs e)
+        private void ucRRegistry_Load(object sender, EventArgs e)
         {
             if (DesignMode) return;
             DataPath = Application.StartupPath.ToString();
@@ -446,14 +446,14 @@ namespace Valsanex
         private void buttonEepUpdate_Click(object sender, EventArgs e)
         {
             frmRRegistryUpdate frm = new frmRRegistryUpdate();
-            // The update form reports its result through operation, which takes no action.
-            frm.registryUpdate_result += new frmRRegistryUpdate.RegistryUpdate_Result(operation);
+            // The update form reports its result through OnRegistryUpdateResult, which takes no action.
+            frm.registryUpdate_result += new frmRRegistryUpdate.RegistryUpdate_Result(OnRegistryUpdateResult);
             frm.StartPosition = FormStartPosition.CenterScreen;
             
             frm.Show();
         }
 
-        private void operation(bool result)
+        private void OnRegistryUpdateResult(bool result)
         {
         }
 

@@ -268,7 +268,7 @@ namespace Valsanex
 
                 case 0x30:
                     {
-                        SetFrequncyHopppingChannelTable(Data);
+                        SetFrequencyHoppingChannelTable(Data);
                         break;
                     }
 
@@ -318,27 +318,27 @@ namespace Valsanex
         /// dialog is confirmed, the edited table goes back with command 0x31 in the same
         /// count-then-bytes form.
         /// </summary>
-        private void SetFrequncyHopppingChannelTable(ProtocolStruct Data)
+        private void SetFrequencyHoppingChannelTable(ProtocolStruct Data)
         {
             int Length = Data.Payload[0];
 
-            ByteBuilder bufMHz = new ByteBuilder();
+            ByteBuilder bufTable = new ByteBuilder();
 
             for (int i = 1; i < Length + 1; i++)
             {
-                bufMHz.Append(Data.Payload[i]);
+                bufTable.Append(Data.Payload[i]);
             }
 
             frmRChannelTable dlg = new frmRChannelTable();
-            dlg.SetChannel(bufMHz.GetByteArray());
+            dlg.SetChannel(bufTable.GetByteArray());
             if (dlg.ShowDialog() == DialogResult.OK)
             {
-                bufMHz.Clear();
+                bufTable.Clear();
                 // The count byte wraps a table longer than 255 entries.
-                bufMHz.Append((byte)dlg.GetChannelTable().Length);
-                bufMHz.Append(dlg.GetChannelTable());
+                bufTable.Append((byte)dlg.GetChannelTable().Length);
+                bufTable.Append(dlg.GetChannelTable());
 
-                if (!SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(0, 0x31, bufMHz.GetByteArray())))
+                if (!SystemPub.ADRcp.SendBytePkt(SystemPub.ADRcp.BuildCmdPacketByte(0, 0x31, bufTable.GetByteArray())))
                 {
                 }
             }
@@ -351,13 +351,13 @@ namespace Valsanex
         /// </summary>
         private void SetFreq()
         {
-            float mhz;
+            float channel;
 
             float Freq = 0;
 
             try
             {
-                mhz = float.Parse(cmbCh.Text);
+                channel = float.Parse(cmbCh.Text);
             }
             catch
             {
@@ -371,44 +371,44 @@ namespace Valsanex
                     {
                         // For example, channel 1 is 917.1 MHz and channel 32 is 917.1 + 0.2 × 31 =
                         // 923.3 MHz.
-                        Freq = 917.1f + 0.2f * (mhz - 1);
+                        Freq = 917.1f + 0.2f * (channel - 1);
                         break;
                     }
                 case "US":
                     {
                         // For example, channel 50 is 902.75 + 0.5 × 49 = 927.25 MHz.
-                        Freq = 902.75f + 0.5f * (mhz - 1);
+                        Freq = 902.75f + 0.5f * (channel - 1);
                         break;
                     }
                 case "US2":
                     {
-                        Freq = 917.1f + 0.2f * (mhz - 1);
+                        Freq = 917.1f + 0.2f * (channel - 1);
                         break;
                     }
                 case "Europe":
                     {
                         // For example, channel 15 is 865.1 + 0.2 × 14 = 867.9 MHz.
-                        Freq = 865.1f + 0.2f * (mhz - 1);
+                        Freq = 865.1f + 0.2f * (channel - 1);
                         break;
                     }
                 case "Japan":
                     {
                         // For example, channel 38 is 916 + 0.2 × 37 = 923.4 MHz.
-                        Freq = 916f + 0.2f * (mhz - 1);
+                        Freq = 916f + 0.2f * (channel - 1);
                         break;
                     }
                 case "China1":
                     {
                         // Channels here count from 0, so the offset is the channel number itself
                         // and not channel - 1.
-                        Freq = 840.125f + 0.25f * mhz;
+                        Freq = 840.125f + 0.25f * channel;
                         break;
                     }
                 case "China2":
                     {
                         // For example, channel 0 is 920.125 MHz and channel 19 is 920.125 + 0.25 ×
                         // 19 = 924.875 MHz.
-                        Freq = 920.125f + 0.25f * mhz;
+                        Freq = 920.125f + 0.25f * channel;
                         break;
                     }
             }

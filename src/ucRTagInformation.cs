@@ -91,8 +91,8 @@ namespace Valsanex
             int length = Data.Length;
             if (length < 2)
                 return;
-            int protocalLen = ((Data.Payload[0] >> 3) + 1) * 2;
-            if (protocalLen + 2 < length && protocalLen + 4 == length)
+            int epcLen = ((Data.Payload[0] >> 3) + 1) * 2;
+            if (epcLen + 2 < length && epcLen + 4 == length)
                 length -= 4;
 
             string epc = ConvertData.ByteArrayToHexString(Data.Payload, 2, length - 2);

@@ -11,7 +11,7 @@ namespace Valsanex.Tests
     public class ActiveWriteCardTests
     {
         /// <summary>Runs act and hands the replies to the page until one of the code and payload length comes.</summary>
-        private static void AndWait(ucAWriteCard page, System.Action act, int code, int length)
+        private static void ActAndWait(ucAWriteCard page, System.Action act, int code, int length)
         {
             Rig.Await(page.ParseRsp, act, f => f.Code == code && f.Length == length && f.Type == 0);
         }
@@ -41,11 +41,11 @@ namespace Valsanex.Tests
             Rig.Get<ComboBox>(page, "cmbCardUserUsed").SelectedIndex = 2;
             Rig.Get<ComboBox>(page, "cmbCardUserStart").SelectedIndex = 10;
             Rig.Get<ComboBox>(page, "cmbCardUserLen").Text = "20";
-            AndWait(page, () => Rig.Click(page, "btnWriteTag"), 0xB4, 0);
+            ActAndWait(page, () => Rig.Click(page, "btnWriteTag"), 0xB4, 0);
             Assert.Equal("123456 [HEX: 0001E240 ]", Rig.Get<TextBox>(page, "txtWriteCard").Text);
 
             Rig.Click(page, "btnCardDefault");
-            AndWait(page, () => Rig.Click(page, "btnReadTag"), 0xB4, 30);
+            ActAndWait(page, () => Rig.Click(page, "btnReadTag"), 0xB4, 30);
             Assert.Equal("123456 [HEX: 0001E240 ]", Rig.Get<TextBox>(page, "txtReadCard").Text);
             Assert.Equal(2, Rig.Get<ComboBox>(page, "cmbCardWorkMode").SelectedIndex);
             Assert.Equal(100, Rig.Get<NumericUpDown>(page, "nudCardHopFreq1").Value);
@@ -69,7 +69,7 @@ namespace Valsanex.Tests
             number.Value = 87654321;
             Rig.Click(page, "btnWriteTag");
             Assert.Equal(87654321, number.Value);
-            AndWait(page, () => { }, 0xB4, 0);
+            ActAndWait(page, () => { }, 0xB4, 0);
             Assert.Equal("87654321 [HEX: 05397FB1 ]", Rig.Get<TextBox>(page, "txtWriteCard").Text);
             Assert.Equal(87654322, number.Value);
             Assert.Equal("05397FB2", number.Hex);
@@ -89,17 +89,17 @@ namespace Valsanex.Tests
             Rig.Get<ComboBox>(page, "cmbCardUserPoint").SelectedIndex = 4;
             Rig.Get<ComboBox>(page, "cmbCardUserLength").Text = "3";
             data.Text = "AB-CD-EF";
-            AndWait(page, () => Rig.Click(page, "btnCardUserWrite"), 0xA4, 0);
+            ActAndWait(page, () => Rig.Click(page, "btnCardUserWrite"), 0xA4, 0);
 
             data.Text = "";
-            AndWait(page, () => Rig.Click(page, "btnCardUserRead"), 0xA4, 3);
+            ActAndWait(page, () => Rig.Click(page, "btnCardUserRead"), 0xA4, 3);
             Assert.Equal("AB-CD-EF", data.Text);
 
             // An empty GB2312 text writes len zero bytes.
             Rig.Get<CheckBox>(page, "chkIsGB2312").Checked = true;
-            AndWait(page, () => Rig.Click(page, "btnCardUserWrite"), 0xA4, 0);
+            ActAndWait(page, () => Rig.Click(page, "btnCardUserWrite"), 0xA4, 0);
             Rig.Get<CheckBox>(page, "chkIsGB2312").Checked = false;
-            AndWait(page, () => Rig.Click(page, "btnCardUserRead"), 0xA4, 3);
+            ActAndWait(page, () => Rig.Click(page, "btnCardUserRead"), 0xA4, 3);
             Assert.Equal("00-00-00", data.Text);
         }
 
@@ -112,10 +112,10 @@ namespace Valsanex.Tests
             Rig.Get<ComboBox>(page, "cmbCardUserUsed").SelectedIndex = 1;
             Rig.Get<CheckBox>(page, "chkIsGB2312").Checked = true;
             text.Text = "中文测试";
-            AndWait(page, () => Rig.Click(page, "btnCardUserWrite"), 0xA4, 0);
+            ActAndWait(page, () => Rig.Click(page, "btnCardUserWrite"), 0xA4, 0);
 
             text.Text = "";
-            AndWait(page, () => Rig.Click(page, "btnCardUserRead"), 0xA4, 8);
+            ActAndWait(page, () => Rig.Click(page, "btnCardUserRead"), 0xA4, 8);
             Assert.Equal("中文测试", text.Text);
         }
 
@@ -126,13 +126,13 @@ namespace Valsanex.Tests
             ucAWriteCard page = NewPage(false);
             Rig.Get<QuickHexControl>(page, "qhcCard").Value = 4242;
             page.PassOnKeys(page, new KeyEventArgs(Keys.F8));
-            AndWait(page, () => page.PassOnKeys(page, new KeyEventArgs(Keys.F12)), 0xB1, 0);
+            ActAndWait(page, () => page.PassOnKeys(page, new KeyEventArgs(Keys.F12)), 0xB1, 0);
             Assert.Equal("4242 [HEX: 00001092 ]", Rig.Get<TextBox>(page, "txtWriteCard").Text);
-            AndWait(page, () => page.PassOnKeys(page, new KeyEventArgs(Keys.F9)), 0xB4, 30);
+            ActAndWait(page, () => page.PassOnKeys(page, new KeyEventArgs(Keys.F9)), 0xB4, 30);
             Assert.StartsWith("4242 ", Rig.Get<TextBox>(page, "txtReadCard").Text);
 
             page.PassOnKeys(page, new KeyEventArgs(Keys.F8));
-            AndWait(page, () => page.PassOnKeys(page, new KeyEventArgs(Keys.F12)), 0xB4, 0);
+            ActAndWait(page, () => page.PassOnKeys(page, new KeyEventArgs(Keys.F12)), 0xB4, 0);
         }
 
         [Fact]

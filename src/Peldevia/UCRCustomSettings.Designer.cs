@@ -33,7 +33,7 @@ namespace Valsanex.Peldevia
             this.grbAddress = new System.Windows.Forms.GroupBox();
             this.btnSetAddress = new System.Windows.Forms.Button();
             this.btnGetAddress = new System.Windows.Forms.Button();
-            this.pnlUserData = new System.Windows.Forms.Panel();
+            this.pnlAddress = new System.Windows.Forms.Panel();
             this.lblAddress = new System.Windows.Forms.Label();
             this.txtAddr = new System.Windows.Forms.TextBox();
             this.grbIOOut.SuspendLayout();
@@ -41,7 +41,7 @@ namespace Valsanex.Peldevia
             this.panel2.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.nudIODelay)).BeginInit();
             this.grbAddress.SuspendLayout();
-            this.pnlUserData.SuspendLayout();
+            this.pnlAddress.SuspendLayout();
             this.SuspendLayout();
             // 
             // grbIOOut
@@ -212,7 +212,7 @@ namespace Valsanex.Peldevia
             // grbAddress
             // 
             this.grbAddress.AutoSize = true;
-            this.grbAddress.Controls.Add(this.pnlUserData);
+            this.grbAddress.Controls.Add(this.pnlAddress);
             this.grbAddress.Dock = System.Windows.Forms.DockStyle.Top;
             this.grbAddress.Location = new System.Drawing.Point(3, 3);
             this.grbAddress.Name = "grbAddress";
@@ -245,18 +245,18 @@ namespace Valsanex.Peldevia
             this.btnGetAddress.UseVisualStyleBackColor = true;
             this.btnGetAddress.Click += new System.EventHandler(this.btnGetAddress_Click);
             // 
-            // pnlUserData
+            // pnlAddress
             // 
-            this.pnlUserData.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.pnlUserData.Controls.Add(this.btnSetAddress);
-            this.pnlUserData.Controls.Add(this.lblAddress);
-            this.pnlUserData.Controls.Add(this.btnGetAddress);
-            this.pnlUserData.Controls.Add(this.txtAddr);
-            this.pnlUserData.Dock = System.Windows.Forms.DockStyle.Top;
-            this.pnlUserData.Location = new System.Drawing.Point(3, 19);
-            this.pnlUserData.Name = "pnlUserData";
-            this.pnlUserData.Size = new System.Drawing.Size(888, 36);
-            this.pnlUserData.TabIndex = 0;
+            this.pnlAddress.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.pnlAddress.Controls.Add(this.btnSetAddress);
+            this.pnlAddress.Controls.Add(this.lblAddress);
+            this.pnlAddress.Controls.Add(this.btnGetAddress);
+            this.pnlAddress.Controls.Add(this.txtAddr);
+            this.pnlAddress.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pnlAddress.Location = new System.Drawing.Point(3, 19);
+            this.pnlAddress.Name = "pnlAddress";
+            this.pnlAddress.Size = new System.Drawing.Size(888, 36);
+            this.pnlAddress.TabIndex = 0;
             // 
             // lblAddress
             // 
@@ -293,8 +293,8 @@ namespace Valsanex.Peldevia
             this.panel2.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.nudIODelay)).EndInit();
             this.grbAddress.ResumeLayout(false);
-            this.pnlUserData.ResumeLayout(false);
-            this.pnlUserData.PerformLayout();
+            this.pnlAddress.ResumeLayout(false);
+            this.pnlAddress.PerformLayout();
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -316,7 +316,7 @@ namespace Valsanex.Peldevia
         private System.Windows.Forms.TextBox txtAddr;
         private System.Windows.Forms.Button btnSetAddress;
         private System.Windows.Forms.Button btnGetAddress;
-        private System.Windows.Forms.Panel pnlUserData;
+        private System.Windows.Forms.Panel pnlAddress;
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.Button btnIO1Close;
         private System.Windows.Forms.Button btnIO1Open;
