@@ -97,7 +97,7 @@ namespace Valsanex.Forms
             IniSettings.Set("ReaderKind", cmbKind.SelectedIndex);
             Text = "Valsanex - " + cmbKind.Text;
             panel?.Dispose();
-            panel = cmbKind.SelectedIndex == 0 ? (BaseControl)new ucPeldevia() : new ucActive();
+            panel = cmbKind.SelectedIndex == 0 ? new ucPeldevia() : new ucActive();
             panel.Dock = DockStyle.Fill;
             pnlReader.Controls.Add(panel);
             panel.ChangeLanguage();

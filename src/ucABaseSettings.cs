@@ -18,14 +18,11 @@ namespace Valsanex
             // LoadInit fills the power and frequency lists before defaults select indexes in them.
             // Defaults set first would fail on the empty lists.
             LoadInit();
-            return;
         }
 
         public override void ControlLoad(object sender, EventArgs e)
         {
             base.ControlLoad(sender, e);
-
-            return;
         }
 
         public override void ChangeLanguage()
@@ -163,7 +160,6 @@ namespace Valsanex
                 lblSearchID.Text = "待查询ID:";
                 btnSearchID.Text = "查询";
             }
-			return;
 		}
 
         public void ParseRsp(ProtocolStruct Data)
@@ -348,7 +344,7 @@ namespace Valsanex
                 // Byte 0 holds 4 minus the index, so a value of 4 selects index 0. A value above 4
                 // gives a negative index, which throws to the outer catch, and nothing after it is
                 // filled in.
-                cmbSeniorIdLength.SelectedIndex = Convert.ToInt32(4 - bytTemp[0]);
+                cmbSeniorIdLength.SelectedIndex = 4 - bytTemp[0];
                 ftxtSeniorIdData.Value = ConvertData.ByteArrayToHexString(bytTemp, 1, 4);
                 iTemp = 5;
                 #region - Set Senior Pramaters -
@@ -530,7 +526,6 @@ namespace Valsanex
 
         private void cmbSeniorACK_SelectedIndexChanged(object sender, EventArgs e)
         {
-            ;
         }
     }
 }

@@ -204,11 +204,11 @@ namespace Valsanex
                             {
                                 // Only the byte count the reply reports is decoded, not the whole
                                 // payload array.
-                                this.txtCardUserData.Text = Encoding.GetEncoding("gb2312").GetString(Data.Payload, 0, (int)Data.Length);
+                                this.txtCardUserData.Text = Encoding.GetEncoding("gb2312").GetString(Data.Payload, 0, Data.Length);
                             }
                             else
                             {
-                                this.ftxtCardUserData.Value = ConvertData.ByteArrayToHexString(Data.Payload, 0, (int)Data.Length);
+                                this.ftxtCardUserData.Value = ConvertData.ByteArrayToHexString(Data.Payload, 0, Data.Length);
                             }
                         }
                     }

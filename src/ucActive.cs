@@ -121,19 +121,17 @@ namespace Valsanex
                 case 0x82:                                  // 130
                 case 0xb0:                                  // 176
 
-                    ProtocolStruct temp = Data;
-
-                    if (temp.Length > 12)
+                    if (Data.Length > 12)
                     {
-                        if (temp.Type == 0x00)
+                        if (Data.Type == 0x00)
                         {
-                            string ParaInfo = System.Text.Encoding.ASCII.GetString(temp.Payload, 0, (int)temp.Length);
+                            string ParaInfo = System.Text.Encoding.ASCII.GetString(Data.Payload, 0, Data.Length);
 
                             // Byte 17 picks the network tab. 'W' shows the WIFI tab only when the
                             // link is also WIFI. 'T' or 0x02 shows the TCP/IP tab. Any other value
                             // hides both, so a 'W' reader reached over another link has neither
                             // tab.
-                            if (temp.Payload[17] == 'W' && IniSettings.Communication == IniSettings.CommType.eWifi)
+                            if (Data.Payload[17] == 'W' && IniSettings.Communication == IniSettings.CommType.eWifi)
                             {
                                 // The Contains checks keep each page in the tab strip at most
                                 // once, however often the status reply arrives.
@@ -150,7 +148,7 @@ namespace Valsanex
                                 }
 
                             }
-                            else if (temp.Payload[17] == 'T' || temp.Payload[17] == 0x02)
+                            else if (Data.Payload[17] == 'T' || Data.Payload[17] == 0x02)
                             {
                                 if (!tabActive.TabPages.Contains(tabTcpipSettings))
                                 {

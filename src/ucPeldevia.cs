@@ -134,7 +134,6 @@ namespace Valsanex
             // The decoded characters are never read below; routing uses only Data.Code and
             // Data.Type, and a decode error is swallowed.
             int i = Data.Length;
-            StringBuilder builder = new StringBuilder();
             char[] dataChar = new char[i];
             System.Text.Decoder dataDecoder = System.Text.Encoding.UTF8.GetDecoder();
             try
@@ -169,7 +168,7 @@ namespace Valsanex
                     ResetOperation();
                     break;
                 case 0x82:
-                    if (Data.Length > 0 && Data.Type == (byte)0)
+                    if (Data.Length > 0 && Data.Type == 0)
                     {
                         string str = Encoding.ASCII.GetString(Data.Payload, 0, Data.Length);
                         // Byte 17 of a type-0 0x82 reply decides the Wi-Fi page: it is shown only
@@ -206,7 +205,7 @@ namespace Valsanex
                         // the reader.
                         ResetOperation();
                     }
-                    else if (Data.Length > 0 && Data.Type == (byte)1)
+                    else if (Data.Length > 0 && Data.Type == 1)
                     {
                         if (tabPeldevia.SelectedTab == tabTagInformation)
                             ucRTagInformation1.ParseRsp(Data);

@@ -414,8 +414,7 @@ namespace Valsanex
         {
             // Only F8 counts. Each press raises the counter, and the output parameter group can
             // only appear from the fifth press on.
-            Keys keyCode = e.KeyCode;
-            if (keyCode == Keys.F8)
+            if (e.KeyCode == Keys.F8)
             {
                 encryptCount++;
                 // The counter is held at 5 so that later presses keep it above 4 and never make it
@@ -441,7 +440,6 @@ namespace Valsanex
             // Replies are told apart by their code: 0xE1 carries the base parameters and 0xE3 the
             // output parameters. Any other code is ignored.
             Int32 index = 0;
-            Int32 len = Data.Length;
             switch (Data.Code)
             {
                 case 0xE1:
@@ -458,9 +456,9 @@ namespace Valsanex
                         try
                         {
                             //工作模式
-                            cmbWorkMode.SelectedIndex = (Int32)Data.Payload[index++];
+                            cmbWorkMode.SelectedIndex = Data.Payload[index++];
                             //输出模式
-                            cmbOutMode.SelectedIndex = (Int32)Data.Payload[index++];
+                            cmbOutMode.SelectedIndex = Data.Payload[index++];
                             //Byte Offset
                             nudByteOffset.Value = Data.Payload[index++];
                             //Out Interval
@@ -488,7 +486,7 @@ namespace Valsanex
                             //使用则检测附加字段的内容
                             chkMEnabled.Checked = Convert.ToBoolean(Data.Payload[index++]);
 
-                            cmbMBlock.SelectedIndex = (Int32)Data.Payload[index++];
+                            cmbMBlock.SelectedIndex = Data.Payload[index++];
                             nudMStart.Value = Data.Payload[index++];
                             nudMLength.Value = Data.Payload[index++];
 
@@ -514,7 +512,7 @@ namespace Valsanex
                         {//使用
                             chkOutEnabled.Checked = Convert.ToBoolean(Data.Payload[index++]);
                             //输出类型
-                            cmbOutType.SelectedIndex = (Int32)Data.Payload[index++];
+                            cmbOutType.SelectedIndex = Data.Payload[index++];
                             //显示长度
                             nudOutLen.Value = Data.Payload[index++];
                             //使能回车换行
@@ -660,8 +658,8 @@ namespace Valsanex
             ByteBuilder Param = new ByteBuilder();
             // Both USB mode commands use group 0xBD with first byte 0x05. The second byte selects
             // the mode: 0x20 here, 0x05 for keyboard and 0x1F for the Win10 keyboard.
-            Param.Append((Byte)(UInt32)0x05);
-            Param.Append((Byte)(UInt32)0x20);
+            Param.Append((Byte)0x05);
+            Param.Append((Byte)0x20);
             if (!ADRcp.SendBytePkt(ADRcp.BuildCmdPacketByte(0x31, 0xBD, Param.GetByteArray())))
             {
             }
@@ -741,9 +739,9 @@ namespace Valsanex
             nudReadCount.Value = 1;
             nudReadInterval.Value = 10;
             nudSameid.Value = 1;
-            chkBeep.Checked = Convert.ToBoolean(1);
-            chkTrigger.Checked = Convert.ToBoolean(0);
-            chkMEnabled.Checked = Convert.ToBoolean(0);
+            chkBeep.Checked = true;
+            chkTrigger.Checked = false;
+            chkMEnabled.Checked = false;
             // Index 2 is TID in the memory block list.
             cmbMBlock.SelectedIndex = 2;
             nudMStart.Value = 0;

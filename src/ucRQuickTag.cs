@@ -475,7 +475,7 @@ namespace Valsanex
             tmpQ = Math.Pow(10, tmpQ / 20);
             dbmW = Math.Sqrt(Math.Pow(tmpI, 2) + Math.Pow(tmpQ, 2));
 
-            return ((double)(20 * Math.Log10(dbmW))).ToString("0.0");
+            return (20 * Math.Log10(dbmW)).ToString("0.0");
         }
 
         /// <summary>
@@ -810,8 +810,7 @@ namespace Valsanex
                 // always copies exactly 4 bytes, so a longer password is cut to its first 4.
                 if (rdPwd.Length < 4)
                 {
-                    byte[] tmp = new byte[] { 0, 0, 0, 0 };
-                    rdPwd = tmp;
+                    rdPwd = new byte[] { 0, 0, 0, 0 };
                 }
                 rdEpc = new StringHelper().ArgStringHexToByte(epc);
                 ulenEpc = (ushort)rdEpc.Length;
@@ -880,8 +879,7 @@ namespace Valsanex
                 rdPwd = new StringHelper().ArgStringHexToByte(pwd);
                 if (rdPwd.Length < 4)
                 {
-                    byte[] tmp = new byte[] { 0, 0, 0, 0 };
-                    rdPwd = tmp;
+                    rdPwd = new byte[] { 0, 0, 0, 0 };
                 }
                 rdEpc = new StringHelper().ArgStringHexToByte(epc);
                 ulenEpc = (ushort)rdEpc.Length;
@@ -936,7 +934,7 @@ namespace Valsanex
             ((Button)sender).Enabled = false;
             // Length 0 is passed to read the TID. What the reader returns for length 0 is up to
             // the device.
-            TagMemoryView(2, 0, 0, txtLockPwd.Text, txtEPC.Text);
+            TagMemoryView(MEM_TID, 0, 0, txtLockPwd.Text, txtEPC.Text);
             ((Button)sender).Enabled = true;
         }
 
@@ -952,7 +950,7 @@ namespace Valsanex
             ((Button)sender).Enabled = false;
             // Reads reserved bank 0 from word 0 with length 0. The reply is split into kill and
             // access passwords in ParseRsp.
-            TagMemoryView(0, 0, 0, txtLockPwd.Text, txtEPC.Text);
+            TagMemoryView(MEM_RFU, 0, 0, txtLockPwd.Text, txtEPC.Text);
             ((Button)sender).Enabled = true;
         }
 
@@ -975,7 +973,7 @@ namespace Valsanex
                 ushort len = (ushort)tmp.Length;
                 len /= 2;
                 // The kill password lives at word 0 of the reserved bank.
-                TagMemoryEdit(0, 0, len, tmp, txtLockPwd.Text, txtEPC.Text);
+                TagMemoryEdit(MEM_RFU, 0, len, tmp, txtLockPwd.Text, txtEPC.Text);
             }
             finally
             {
@@ -1001,7 +999,7 @@ namespace Valsanex
                 len /= 2;
                 // The access password lives at word 2 of the reserved bank, right after the two
                 // kill-password words.
-                TagMemoryEdit(0, 2, len, tmp, txtLockPwd.Text, txtEPC.Text);
+                TagMemoryEdit(MEM_RFU, 2, len, tmp, txtLockPwd.Text, txtEPC.Text);
             }
             finally
             {
@@ -1023,7 +1021,7 @@ namespace Valsanex
                 byte[] tmp = new StringHelper().ArgStringHexToByte(txtChangePwd.Text);
                 ushort len = (ushort)tmp.Length;
                 len /= 2;
-                TagMemoryEdit(0, 2, len, tmp, txtLockPwd.Text, "");
+                TagMemoryEdit(MEM_RFU, 2, len, tmp, txtLockPwd.Text, "");
             }
             finally
             {
@@ -1148,7 +1146,7 @@ namespace Valsanex
 
             if (rdPwd == null || lockData == null) return;
             // Any lock key that doesn't pack into 3 bytes is dropped silently, with no message.
-            if (!(lockData.Length == 3)) return;
+            if (lockData.Length != 3) return;
 
             cBf.Append(rdPwd);
             cBf.Append(ulenEpc);
@@ -1233,7 +1231,7 @@ namespace Valsanex
 
             ushort len = (ushort)tmp.Length;
             len /= 2;
-            TagMemoryEdit(1, 1, len, tmp, txtLockPwd.Text, txtEPC.Text);
+            TagMemoryEdit(MEM_EPC, 1, len, tmp, txtLockPwd.Text, txtEPC.Text);
             ((Button)sender).Enabled = true;
         }
 
@@ -1256,7 +1254,7 @@ namespace Valsanex
 
                 // Start and length are parsed from the text boxes, so non-numeric text throws a
                 // FormatException here.
-                TagMemoryEdit(1, System.Convert.ToInt32(txtEpcStart.Text), System.Convert.ToInt32(txtEpcLen.Text), tmp, txtLockPwd.Text, txtEPC.Text);
+                TagMemoryEdit(MEM_EPC, System.Convert.ToInt32(txtEpcStart.Text), System.Convert.ToInt32(txtEpcLen.Text), tmp, txtLockPwd.Text, txtEPC.Text);
             }
             finally
             {
@@ -1281,7 +1279,7 @@ namespace Valsanex
                 txtEpcLen.Text = len.ToString();
                 Application.DoEvents();
 
-                TagMemoryEdit(1, System.Convert.ToInt32(txtEpcStart.Text), System.Convert.ToInt32(txtEpcLen.Text), tmp, txtLockPwd.Text, txtEPC.Text);
+                TagMemoryEdit(MEM_EPC, System.Convert.ToInt32(txtEpcStart.Text), System.Convert.ToInt32(txtEpcLen.Text), tmp, txtLockPwd.Text, txtEPC.Text);
             }
             finally
             {
@@ -1296,7 +1294,7 @@ namespace Valsanex
             ((Button)sender).Enabled = false;
             try
             {
-                TagMemoryView(3, System.Convert.ToInt32(txtUserStart.Text), System.Convert.ToInt32(txtUserLen.Text), txtLockPwd.Text, txtEPC.Text);
+                TagMemoryView(MEM_USER, System.Convert.ToInt32(txtUserStart.Text), System.Convert.ToInt32(txtUserLen.Text), txtLockPwd.Text, txtEPC.Text);
             }
             finally
             {
@@ -1332,7 +1330,7 @@ namespace Valsanex
                 txtUserLen.Text = len.ToString();
                 Application.DoEvents();
 
-                TagMemoryEdit(3, System.Convert.ToInt32(txtUserStart.Text), len, tmp, txtLockPwd.Text, txtEPC.Text);
+                TagMemoryEdit(MEM_USER, System.Convert.ToInt32(txtUserStart.Text), len, tmp, txtLockPwd.Text, txtEPC.Text);
             }
             finally
             {
@@ -1655,7 +1653,7 @@ namespace Valsanex
                 Application.DoEvents();
                 // intlen is in bytes and the command takes words, so 4 bytes are written as 2
                 // words and 6 bytes as 3.
-                TagMemoryEdit(1, intAddr, intlen / 2, bytesdata, txtLockPwd.Text, strselectepc);
+                TagMemoryEdit(MEM_EPC, intAddr, intlen / 2, bytesdata, txtLockPwd.Text, strselectepc);
             }
             catch { }
         }
@@ -1713,7 +1711,7 @@ namespace Valsanex
         /// </summary>
         private void ucRQuickTag_Leave(object sender, EventArgs e)
         {
-            // Stored as decimal text. LoadQuickWritePara parses it back with Convert.ToInt32.
+            // Stored as decimal text. LoadQuickWritePara parses it back with Convert.ToInt64.
             IniSettings.WriteCard = qhcCard.Value.ToString();
         }
 

@@ -68,7 +68,7 @@ namespace Valsanex
         private void ucRRegistry_Load(object sender, EventArgs e)
         {
             if (DesignMode) return;
-            DataPath = Application.StartupPath.ToString();
+            DataPath = Application.StartupPath;
         }
 
         /********************************************
@@ -184,7 +184,7 @@ namespace Valsanex
         private void buttonRegistry_Click(object sender, EventArgs e)
         {
             // Only one read sweep runs at a time; a click while the thread is alive is ignored.
-            if (newThread == null || newThread.IsAlive == false) {
+            if (newThread == null || !newThread.IsAlive) {
                 newThread = new Thread(RcpGetRegistry);
                 newThread.Start();
             }
@@ -297,82 +297,82 @@ namespace Valsanex
 
         private void RcpGetAntiColMode(ProtocolStruct Data)
         {
-            registry_active((int)(REG_ANTICOL), Data.Payload[0]);
-            lvRegItem.Items[(int)(REG_ANTICOL)].SubItems.Add(Data.Payload[1].ToString());
-            lvRegItem.Items[(int)(REG_ANTICOL)].SubItems.Add(Data.Payload[1].ToString("X02"));
+            registry_active(REG_ANTICOL, Data.Payload[0]);
+            lvRegItem.Items[REG_ANTICOL].SubItems.Add(Data.Payload[1].ToString());
+            lvRegItem.Items[REG_ANTICOL].SubItems.Add(Data.Payload[1].ToString("X02"));
         }
 
         private void RcpGetModType(ProtocolStruct Data)
         {
-            registry_active((int)(REG_MODULATION), Data.Payload[0]);
-            lvRegItem.Items[(int)(REG_MODULATION)].SubItems.Add(Data.Payload[1].ToString());
-            lvRegItem.Items[(int)(REG_MODULATION)].SubItems.Add(Data.Payload[1].ToString("X02"));
+            registry_active(REG_MODULATION, Data.Payload[0]);
+            lvRegItem.Items[REG_MODULATION].SubItems.Add(Data.Payload[1].ToString());
+            lvRegItem.Items[REG_MODULATION].SubItems.Add(Data.Payload[1].ToString("X02"));
         }
 
         private void RcpGetQueryParam(ProtocolStruct Data)
         {
-            registry_active((int)(REG_PRT_PRM), Data.Payload[0]);
-            lvRegItem.Items[(int)(REG_PRT_PRM)].SubItems.Add(Data.Payload[1].ToString());
-            lvRegItem.Items[(int)(REG_PRT_PRM)].SubItems.Add(Data.Payload[1].ToString("X02"));
+            registry_active(REG_PRT_PRM, Data.Payload[0]);
+            lvRegItem.Items[REG_PRT_PRM].SubItems.Add(Data.Payload[1].ToString());
+            lvRegItem.Items[REG_PRT_PRM].SubItems.Add(Data.Payload[1].ToString("X02"));
         }
 
         private void RcpGetFhTable(ProtocolStruct Data)
         {
-            registry_active((int)(REG_FH_TBL), Data.Payload[0]);
+            registry_active(REG_FH_TBL, Data.Payload[0]);
             string tmp = "";
             string tmp_hex = "";
-            lvRegItem.Items[(int)(REG_FH_TBL)].SubItems.Add(Data.Payload[1].ToString());
-            lvRegItem.Items[(int)(REG_FH_TBL)].SubItems.Add(Data.Payload[1].ToString("X02"));
+            lvRegItem.Items[REG_FH_TBL].SubItems.Add(Data.Payload[1].ToString());
+            lvRegItem.Items[REG_FH_TBL].SubItems.Add(Data.Payload[1].ToString("X02"));
             // Payload[1] is the channel count and the channel bytes follow; the list goes on the
             // next row and ends with ", ".
             for (int i = 0; i < Data.Payload[1]; i++) {
                 tmp = tmp + Data.Payload[2 + i].ToString() + ", ";
                 tmp_hex = tmp_hex + Data.Payload[2 + i].ToString("X02") + ", ";
             }
-            lvRegItem.Items[(int)(REG_FH_TBL) + 1].SubItems.Add(tmp);
-            lvRegItem.Items[(int)(REG_FH_TBL) + 1].SubItems.Add(tmp_hex);
+            lvRegItem.Items[REG_FH_TBL + 1].SubItems.Add(tmp);
+            lvRegItem.Items[REG_FH_TBL + 1].SubItems.Add(tmp_hex);
         }
 
         private void RcpGetModulePowerTable(ProtocolStruct Data)
         {
-            registry_active((int)(REG_PWR_TBL), Data.Payload[0]);
+            registry_active(REG_PWR_TBL, Data.Payload[0]);
             string tmp = "";
             string tmp_hex = "";
-            lvRegItem.Items[(int)(REG_PWR_TBL)].SubItems.Add(Data.Payload[1].ToString());
-            lvRegItem.Items[(int)(REG_PWR_TBL)].SubItems.Add(Data.Payload[1].ToString("X02"));
+            lvRegItem.Items[REG_PWR_TBL].SubItems.Add(Data.Payload[1].ToString());
+            lvRegItem.Items[REG_PWR_TBL].SubItems.Add(Data.Payload[1].ToString("X02"));
             // Each table entry is two little-endian bytes, unsigned, e.g. bytes 0x2C, 0x01 give
             // 300.
             for (int i = 0; i < Data.Payload[1]; i++) {
-                tmp = tmp + Convert.ToInt32((Data.Payload[3 + i * 2] << 8) + Data.Payload[2 + i * 2]) + ", ";
+                tmp = tmp + ((Data.Payload[3 + i * 2] << 8) + Data.Payload[2 + i * 2]) + ", ";
                 tmp_hex = tmp_hex + ((Data.Payload[3 + i * 2] << 8) + Data.Payload[2 + i * 2]).ToString("X04") + ", ";
             }
-            lvRegItem.Items[(int)(REG_PWR_TBL) + 1].SubItems.Add(tmp);
-            lvRegItem.Items[(int)(REG_PWR_TBL) + 1].SubItems.Add(tmp_hex);
+            lvRegItem.Items[REG_PWR_TBL + 1].SubItems.Add(tmp);
+            lvRegItem.Items[REG_PWR_TBL + 1].SubItems.Add(tmp_hex);
         }
 
         private void RcpGetModulePowerOffset(ProtocolStruct Data)
         {
             int tmp;
-            registry_active((int)(REG_PWR_OFFSET), Data.Payload[0]);
+            registry_active(REG_PWR_OFFSET, Data.Payload[0]);
             tmp = (Data.Payload[3] << 8) + Data.Payload[2];
-            lvRegItem.Items[(int)(REG_PWR_OFFSET)].SubItems.Add(tmp.ToString());
-            lvRegItem.Items[(int)(REG_PWR_OFFSET)].SubItems.Add(tmp.ToString("X04"));
+            lvRegItem.Items[REG_PWR_OFFSET].SubItems.Add(tmp.ToString());
+            lvRegItem.Items[REG_PWR_OFFSET].SubItems.Add(tmp.ToString("X04"));
         }
 
         private void RcpGetFeedbackParameter(ProtocolStruct Data)
         {
-            registry_active((int)(REG_RF_REG_PARAM), Data.Payload[0]);
-            lvRegItem.Items[(int)(REG_RF_REG_PARAM)].SubItems.Add(Data.Payload[1].ToString());
-            lvRegItem.Items[(int)(REG_RF_REG_PARAM)].SubItems.Add(Data.Payload[1].ToString("X02"));
-            lvRegItem.Items[(int)(REG_RF_REG_PARAM) + 1].SubItems.Add(Data.Payload[2].ToString());
-            lvRegItem.Items[(int)(REG_RF_REG_PARAM) + 1].SubItems.Add(Data.Payload[2].ToString("X02"));
-            lvRegItem.Items[(int)(REG_RF_REG_PARAM) + 2].SubItems.Add(Data.Payload[3].ToString());
-            lvRegItem.Items[(int)(REG_RF_REG_PARAM) + 2].SubItems.Add(Data.Payload[3].ToString("X02"));
+            registry_active(REG_RF_REG_PARAM, Data.Payload[0]);
+            lvRegItem.Items[REG_RF_REG_PARAM].SubItems.Add(Data.Payload[1].ToString());
+            lvRegItem.Items[REG_RF_REG_PARAM].SubItems.Add(Data.Payload[1].ToString("X02"));
+            lvRegItem.Items[REG_RF_REG_PARAM + 1].SubItems.Add(Data.Payload[2].ToString());
+            lvRegItem.Items[REG_RF_REG_PARAM + 1].SubItems.Add(Data.Payload[2].ToString("X02"));
+            lvRegItem.Items[REG_RF_REG_PARAM + 2].SubItems.Add(Data.Payload[3].ToString());
+            lvRegItem.Items[REG_RF_REG_PARAM + 2].SubItems.Add(Data.Payload[3].ToString("X02"));
         }
 
         private void RcpGetPartNumber(ProtocolStruct Data)
         {
-            registry_active((int)(REG_PART_NUM), Data.Payload[0]);
+            registry_active(REG_PART_NUM, Data.Payload[0]);
             string tmp = "";
             string tmp_hex = "";
             // Every byte after the status byte is shown as one character, so trailing bytes appear
@@ -381,62 +381,62 @@ namespace Valsanex
                 tmp = tmp + (Convert.ToChar(Data.Payload[1 + i]));
                 tmp_hex = tmp_hex + Data.Payload[1 + i].ToString("X02") + ", ";
             }
-            lvRegItem.Items[(int)(REG_PART_NUM)].SubItems.Add(tmp);
-            lvRegItem.Items[(int)(REG_PART_NUM)].SubItems.Add(tmp_hex);
+            lvRegItem.Items[REG_PART_NUM].SubItems.Add(tmp);
+            lvRegItem.Items[REG_PART_NUM].SubItems.Add(tmp_hex);
         }
 
         private void RcpGetDev(ProtocolStruct Data)
         {
-            registry_active((int)(REG_DEV), Data.Payload[0]);
-            lvRegItem.Items[(int)(REG_DEV)].SubItems.Add(Data.Payload[1].ToString());
-            lvRegItem.Items[(int)(REG_DEV)].SubItems.Add(Data.Payload[1].ToString("X02"));
+            registry_active(REG_DEV, Data.Payload[0]);
+            lvRegItem.Items[REG_DEV].SubItems.Add(Data.Payload[1].ToString());
+            lvRegItem.Items[REG_DEV].SubItems.Add(Data.Payload[1].ToString("X02"));
         }
 
         private void RcpGetRegistryFwVer(ProtocolStruct Data)
         {
-            registry_active((int)(REG_FW_VER), Data.Payload[0]);
+            registry_active(REG_FW_VER, Data.Payload[0]);
             string tmp = "";
             string tmp_hex = "";
             for (int i = 0; i < Data.Length - 1; i++) {
                 tmp = tmp + (Convert.ToChar(Data.Payload[1 + i]));
                 tmp_hex = tmp_hex + Data.Payload[1 + i].ToString("X02") + ", ";
             }
-            lvRegItem.Items[(int)(REG_FW_VER)].SubItems.Add(tmp);
-            lvRegItem.Items[(int)(REG_FW_VER)].SubItems.Add(tmp_hex);
+            lvRegItem.Items[REG_FW_VER].SubItems.Add(tmp);
+            lvRegItem.Items[REG_FW_VER].SubItems.Add(tmp_hex);
         }
 
         private void RcpGetMapInfo(ProtocolStruct Data)
         {
-            registry_active((int)(REG_MP_INFO), Data.Payload[0]);
+            registry_active(REG_MP_INFO, Data.Payload[0]);
             string tmp = "";
             string tmp_hex = "";
             for (int i = 0; i < Data.Length - 1; i++) {
                 tmp = tmp + Convert.ToInt32(Data.Payload[1 + i]) + ", ";
                 tmp_hex = tmp_hex + Data.Payload[1 + i].ToString("X02") + ", ";
             }
-            lvRegItem.Items[(int)(REG_MP_INFO)].SubItems.Add(tmp);
-            lvRegItem.Items[(int)(REG_MP_INFO)].SubItems.Add(tmp_hex);
+            lvRegItem.Items[REG_MP_INFO].SubItems.Add(tmp);
+            lvRegItem.Items[REG_MP_INFO].SubItems.Add(tmp_hex);
         }
 
         private void RcpGetUpdate(ProtocolStruct Data)
         {
-            registry_active((int)(REG_UPDATE), Data.Payload[0]);
-            lvRegItem.Items[(int)(REG_UPDATE)].SubItems.Add(Data.Payload[1].ToString());
-            lvRegItem.Items[(int)(REG_UPDATE)].SubItems.Add(Data.Payload[1].ToString("X02"));
+            registry_active(REG_UPDATE, Data.Payload[0]);
+            lvRegItem.Items[REG_UPDATE].SubItems.Add(Data.Payload[1].ToString());
+            lvRegItem.Items[REG_UPDATE].SubItems.Add(Data.Payload[1].ToString("X02"));
         }
 
         private void RcpGetRssiOffset(ProtocolStruct Data)
         {
             int tmp;
-            registry_active((int)(REG_RSSI_OFFSET), Data.Payload[0]);
+            registry_active(REG_RSSI_OFFSET, Data.Payload[0]);
             // Two signed 16-bit offsets fill this row and the next.
             tmp = (Int16)((Data.Payload[3] << 8) + Data.Payload[2]);
-            lvRegItem.Items[(int)(REG_RSSI_OFFSET)].SubItems.Add(tmp.ToString());
-            lvRegItem.Items[(int)(REG_RSSI_OFFSET)].SubItems.Add(tmp.ToString("X04"));
+            lvRegItem.Items[REG_RSSI_OFFSET].SubItems.Add(tmp.ToString());
+            lvRegItem.Items[REG_RSSI_OFFSET].SubItems.Add(tmp.ToString("X04"));
 
             tmp = (Int16)((Data.Payload[5] << 8) + Data.Payload[4]);
-            lvRegItem.Items[(int)(REG_RSSI_OFFSET) + 1].SubItems.Add(tmp.ToString());
-            lvRegItem.Items[(int)(REG_RSSI_OFFSET) + 1].SubItems.Add(tmp.ToString("X04"));
+            lvRegItem.Items[REG_RSSI_OFFSET + 1].SubItems.Add(tmp.ToString());
+            lvRegItem.Items[REG_RSSI_OFFSET + 1].SubItems.Add(tmp.ToString("X04"));
         }
 
         #endregion

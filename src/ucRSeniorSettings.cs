@@ -182,7 +182,6 @@ namespace Valsanex
         /// </summary>
         public void ParseRsp(ProtocolStruct Data)
         {
-            int len = Data.Length;
             switch (Data.Code)
             {
                 // Rebuilding the items resets the selection, and assigning SelectedIndex then

@@ -60,7 +60,6 @@ namespace Valsanex.Peldevia
         {
 
             int index = 0;
-            int len = Data.Length;
             switch (Data.Code)
             {
                 case 0xE2:

@@ -85,8 +85,8 @@ namespace ADSDK.Wifi
                     if (Data.Length < 17 || 17 + p[15] > Data.Length || 17 + p[15] + p[16 + p[15]] > Data.Length)
                         break;
                     chkDhcp.Checked = p[0] == 1;
-                    cmbAuth.SelectedIndex = Math.Min((int)p[1], cmbAuth.Items.Count - 1);
-                    cmbEncry.SelectedIndex = Math.Min((int)p[2], cmbEncry.Items.Count - 1);
+                    cmbAuth.SelectedIndex = Math.Min(p[1], cmbAuth.Items.Count - 1);
+                    cmbEncry.SelectedIndex = Math.Min(p[2], cmbEncry.Items.Count - 1);
                     txtIp.Text = ConvertData.ByteArrayToAddress(p, 3);
                     txtMask.Text = ConvertData.ByteArrayToAddress(p, 7);
                     txtGateway.Text = ConvertData.ByteArrayToAddress(p, 11);
