@@ -86,7 +86,7 @@ namespace Valsanex
             }
         }
 
-        #region from:ucAReadDemo
+        #region ui
 
         private System.Windows.Forms.GroupBox grbCards;
         private System.Windows.Forms.ListView lvCards;

@@ -83,7 +83,7 @@ namespace Valsanex
             if (!SystemPub.ADRcp.SendBytePkt(ActiveRcp.SetTcpip(SystemPub.ADRcp.Address, data.GetByteArray()))) { return; }
         }
 
-        #region from:ucATcpipSettings
+        #region ui
 
         private System.Windows.Forms.GroupBox grbTcpip;
         private System.Windows.Forms.Label lblIp;

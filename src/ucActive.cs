@@ -315,7 +315,7 @@ namespace Valsanex
         #endregion
 
 
-        #region from:ucActive
+        #region ui
 
         private System.Windows.Forms.TabControl tabActive;
         private System.Windows.Forms.TabPage tabBaseSettings;

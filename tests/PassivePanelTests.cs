@@ -11,7 +11,7 @@ using Xunit;
 
 namespace Valsanex.Tests
 {
-    /// <summary>Issue 10: the passive panel (ucPeldevia) in the main window, and its tag information page.</summary>
+    /// <summary>The passive panel (ucPeldevia) in the main window, and its tag information page.</summary>
     public class PassivePanelTests : IDisposable
     {
         private readonly IniSettings.CommType link = IniSettings.Communication;
@@ -78,10 +78,6 @@ namespace Valsanex.Tests
             Assert.True(Pump(() => !tabs.TabPages.Contains(wifi)));
         }
 
-        /// <summary>
-        /// The status reply starts the read of all parameters, which fills the settings tabs; a
-        /// second status reply while it runs starts no second one.
-        /// </summary>
         [Fact]
         public void LanguageMenuLabelsTheOutputBoxesInTheEnglishOrder()
         {
@@ -95,6 +91,10 @@ namespace Valsanex.Tests
             }
         }
 
+        /// <summary>
+        /// The status reply starts the read of all parameters, which fills the settings tabs; a
+        /// second status reply while it runs starts no second one.
+        /// </summary>
         [Fact]
         public void StatusReplyReadsAllParametersIntoTheSettingsTabsOnce()
         {

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Valsanex.Tests
 {
-    /// <summary>Issues 7 and 8: the passive reader's base, custom and senior settings pages.</summary>
+    /// <summary>The passive reader's base, custom and senior settings pages.</summary>
     public class PassiveSettingsTests
     {
         /// <summary>Shows a page in a window of its own, as the passive panel's tab would.</summary>
@@ -33,7 +33,7 @@ namespace Valsanex.Tests
             typeof(ucRBaseSettings).GetField("encryptCount", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, 0);
         }
 
-        #region Issue 7: base and custom settings
+        #region Base and custom settings
 
         [Fact]
         public void BaseParametersSetThenGetBringBackWhatWasEntered()
@@ -220,7 +220,7 @@ namespace Valsanex.Tests
 
         #endregion
 
-        #region Issue 8: senior settings
+        #region Senior settings
 
         [Fact]
         public void RegionAndChannelSetThenGetAndTheFrequencyFollows()

@@ -1,5 +1,5 @@
 // Replacement of the reader vendor's SDK (not available): the passive reader's tag commands,
-// each one of the codes the passive panel hands to its tag pages (DESIGN.md).
+// each one of the codes the passive panel hands to its tag pages.
 namespace ADSDK.Device
 {
     public enum GEN2CMD

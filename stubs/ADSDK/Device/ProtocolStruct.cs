@@ -1,4 +1,4 @@
-// Replacement of the reader vendor's SDK (not available): one reader frame, as DESIGN.md gives it.
+// Replacement of the reader vendor's SDK (not available): one reader frame.
 namespace ADSDK.Device
 {
     public enum CommMode { PAT_COMM, ACT_COMM }

@@ -1,4 +1,4 @@
-// Replacement of the reader vendor's SDK (not available): the reader frame of DESIGN.md.
+// Replacement of the reader vendor's SDK (not available): the reader frame.
 using System.Collections.Generic;
 
 namespace ADSDK.Device.Reader
