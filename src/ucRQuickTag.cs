@@ -460,12 +460,11 @@ namespace Valsanex
         private string CalcTagRssi(ProtocolStruct Data)
         {
             double dbmW;
-            // The four RSSI bytes are the last four of the payload. IsAliveRssi must have
-            // confirmed they exist, or the PC/EPC bytes would be read as RSSI.
+            // The four RSSI bytes (I, Q, gain, temperature) are the last four of the payload.
+            // IsAliveRssi must have confirmed they exist, or the PC/EPC bytes would be read as RSSI.
             int rssi_i = Data.Payload[Data.Length - 4];
             int rssi_q = Data.Payload[Data.Length - 3];
             int gainsetting = Data.Payload[Data.Length - 2];
-            int temperature = Data.Payload[Data.Length - 1];
             // Each channel is turned into a dB figure and then into a linear amplitude. The two
             // amplitudes are then combined as a vector magnitude and converted back to dB with one
             // decimal.
